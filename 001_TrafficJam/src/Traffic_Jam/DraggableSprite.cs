@@ -1,0 +1,85 @@
+using System;
+using Cocos2D;
+using Microsoft.Xna.Framework;
+
+namespace Traffic_Jam
+{
+    /// <summary>
+    /// Sprite that follows a touch with its centre kept inside the screen size captured at
+    /// construction.
+    /// </summary>
+    class DraggableSprite : CCSprite
+    {
+	    float newX;
+	    float newY;
+	
+	
+	    float ScreenH;
+	    float ScreenW;
+	    
+	    private enum DragPoint {Top,Left, Right, Bottom};
+	    CCSize ScreenSize;
+	
+	    public DraggableSprite(String str){
+            
+            CCSize size = CCDirector.SharedDirector.WinSize;
+            ScreenH = size.Height;
+            ScreenW = size.Width;
+
+            InitWithFile(str);
+
+	    }
+	    public void TouchBegan(CCPoint touchlocation){
+		
+		    // A touch exactly on the current position leaves the sprite where it is.
+		    if (touchlocation.X == this.PositionX && touchlocation.Y == this.PositionY) {
+			
+			    return;
+		    }
+		    newX = touchlocation.X;
+
+            // Fjern + this.getContentSize().height/2; for nodes med ankering
+		    newY = (touchlocation.Y) + this.ContentSize.Height/2;
+		    if (newX >= ScreenW) {
+			    newX = ScreenW - this.ContentSize.Width/2;
+		    }
+		    // Checks against the full width but resets to half width, so positions from half to
+		    // full width jump to the half-width edge.
+		    if (newX < this.ContentSize.Width) {
+			    newX = this.ContentSize.Width/2;
+		    }
+		    if (newY >= ScreenH) {
+			    newY = ScreenH - this.ContentSize.Height/2;
+		    }
+		    if (newY < this.ContentSize.Height) {
+			    newY = this.ContentSize.Height/2;
+		    }
+            CCPoint pt = new CCPoint(newX, newY);
+            this.Position = pt;
+		
+	    }
+	    public void Moved(CCPoint touchlocation){
+		
+		    newX = touchlocation.X;
+
+            // Fjern + this.getContentSize().height/2; for nodes med ankering
+            newY = (touchlocation.Y) + this.ContentSize.Height / 2;
+            if (newX >= ScreenW) {
+			    newX = ScreenW - this.ContentSize.Width/2;
+		    }
+		    if (newX < this.ContentSize.Width) {
+			    newX = this.ContentSize.Width/2;
+		    }
+		    if (newY >= ScreenH) {
+			    newY = ScreenH - this.ContentSize.Height/2;
+		    }
+		    if (newY < this.ContentSize.Height) {
+			    newY = this.ContentSize.Height/2;
+		    }
+            
+
+            this.Position = new CCPoint(newX, newY);
+		
+	    }
+}
+}
