@@ -1,0 +1,26 @@
+// Stand-in for the Cocos2D-XNA engine: particle systems keep their settings and emit nothing.
+namespace Cocos2D
+{
+    public class CCParticleSystem : CCNode
+    {
+        public string PlistFile { get; private set; }
+        public CCTexture2D Texture { get; set; }
+        public float StartSize { get; set; }
+        public bool BlendAdditive { get; set; }
+
+        /// <summary>Keeps the name; the plist is not read.</summary>
+        public bool InitWithFile(string plistFile)
+        {
+            PlistFile = plistFile;
+            return true;
+        }
+    }
+
+    public class CCParticleSystemQuad : CCParticleSystem
+    {
+    }
+
+    public class CCParticleFire : CCParticleSystemQuad
+    {
+    }
+}
