@@ -2,6 +2,32 @@ using System;
 using Android.Runtime;
 
 namespace Com.Duapps.AD.Video {
+	[Register ("com/duapps/ad/video/DuVideoAd", "", "Com.Duapps.AD.Video.IDuVideoAdInvoker")]
+	public interface IDuVideoAd : IJavaObject, IDisposable {
+
+		bool IsAdPlayable {
+			[Register ("isAdPlayable", "()Z", "GetIsAdPlayableHandler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")] get;
+		}
+
+		[Register ("addListener", "(Lcom/duapps/ad/video/DuVideoAdListener;)V", "GetAddListener_Lcom_duapps_ad_video_DuVideoAdListener_Handler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void AddListener (global::Com.Duapps.AD.Video.IDuVideoAdListener p0);
+
+		[Register ("clearListener", "()V", "GetClearListenerHandler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void ClearListener ();
+
+		[Register ("load", "()V", "GetLoadHandler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void Load ();
+
+		[Register ("playAd", "(Landroid/content/Context;)V", "GetPlayAd_Landroid_content_Context_Handler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void PlayAd (global::Android.Content.Context p0);
+
+		[Register ("removeListener", "(Lcom/duapps/ad/video/DuVideoAdListener;)V", "GetRemoveListener_Lcom_duapps_ad_video_DuVideoAdListener_Handler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void RemoveListener (global::Com.Duapps.AD.Video.IDuVideoAdListener p0);
+
+		[Register ("setListener", "(Lcom/duapps/ad/video/DuVideoAdListener;)V", "GetSetListener_Lcom_duapps_ad_video_DuVideoAdListener_Handler:Com.Duapps.AD.Video.IDuVideoAdInvoker, xBaiduVid")]
+		void SetListener (global::Com.Duapps.AD.Video.IDuVideoAdListener p0);
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.duapps.ad.video']/interface[@name='DuVideoAd']"
 	[global::Android.Runtime.Register ("com/duapps/ad/video/DuVideoAd", DoNotGenerateAcw=true)]
 	internal class IDuVideoAdInvoker : global::Java.Lang.Object, global::Com.Duapps.AD.Video.IDuVideoAd {

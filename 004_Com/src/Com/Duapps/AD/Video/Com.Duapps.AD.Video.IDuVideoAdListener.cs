@@ -2,6 +2,22 @@ using System;
 using Android.Runtime;
 
 namespace Com.Duapps.AD.Video {
+	[Register ("com/duapps/ad/video/DuVideoAdListener", "", "Com.Duapps.AD.Video.IDuVideoAdListenerInvoker")]
+	public interface IDuVideoAdListener : IJavaObject, IDisposable {
+
+		[Register ("onAdEnd", "(Lcom/duapps/ad/video/AdResult;)V", "GetOnAdEnd_Lcom_duapps_ad_video_AdResult_Handler:Com.Duapps.AD.Video.IDuVideoAdListenerInvoker, xBaiduVid")]
+		void OnAdEnd (global::Com.Duapps.AD.Video.AdResult p0);
+
+		[Register ("onAdError", "(Lcom/duapps/ad/AdError;)V", "GetOnAdError_Lcom_duapps_ad_AdError_Handler:Com.Duapps.AD.Video.IDuVideoAdListenerInvoker, xBaiduVid")]
+		void OnAdError (global::Com.Duapps.AD.AdError p0);
+
+		[Register ("onAdPlayable", "()V", "GetOnAdPlayableHandler:Com.Duapps.AD.Video.IDuVideoAdListenerInvoker, xBaiduVid")]
+		void OnAdPlayable ();
+
+		[Register ("onAdStart", "()V", "GetOnAdStartHandler:Com.Duapps.AD.Video.IDuVideoAdListenerInvoker, xBaiduVid")]
+		void OnAdStart ();
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.duapps.ad.video']/interface[@name='DuVideoAdListener']"
 	[global::Android.Runtime.Register ("com/duapps/ad/video/DuVideoAdListener", DoNotGenerateAcw=true)]
 	internal class IDuVideoAdListenerInvoker : global::Java.Lang.Object, global::Com.Duapps.AD.Video.IDuVideoAdListener {

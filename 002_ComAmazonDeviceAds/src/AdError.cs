@@ -1,0 +1,39 @@
+using Android.Runtime;
+using System;
+
+namespace Com.Amazon.Device.Ads;
+
+[global::Android.Runtime.Register("com/amazon/device/ads/AdError", DoNotGenerateAcw = true)]
+public class AdError : global::Java.Lang.Object
+{
+	internal static nint java_class_handle;
+
+	internal static nint class_ref
+	{
+		get
+		{
+			return JNIEnv.FindClass("com/amazon/device/ads/AdError", ref java_class_handle);
+		}
+	}
+
+	protected override nint ThresholdClass
+	{
+		get
+		{
+			return class_ref;
+		}
+	}
+
+	protected override global::System.Type ThresholdType
+	{
+		get
+		{
+			return typeof(AdError);
+		}
+	}
+
+	protected AdError(IntPtr javaReference, JniHandleOwnership transfer)
+		: base(javaReference, transfer)
+	{
+	}
+}
