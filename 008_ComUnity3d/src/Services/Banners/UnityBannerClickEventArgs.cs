@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Unity3d.Services.Banners {
+	public class UnityBannerClickEventArgs : global::System.EventArgs {
+
+		string p0;
+
+		public UnityBannerClickEventArgs (string p0)
+		{
+			this.p0 = p0;
+		}
+
+		public string P0 {
+			get { return p0; }
+		}
+	}
+}
