@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Gson.Reflect;
 using Java.Interop;
 
 namespace Com.Moat.Analytics.Mobile.Oblerex {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
-using Gson.Reflect;
 using Java.Interop;
 
 namespace Com.Moat.Analytics.Mobile.Oblerex {
