@@ -1,7 +1,6 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using Android.Util;
 using Com.Facebook.Ads;
 using Org.Json;
 

@@ -1,4 +1,3 @@
-using Monetization;
 
 
 namespace AdMob

@@ -89,9 +89,7 @@ namespace Traffic_Jam
             float x = (float)(Math.Cos(CCMacros.CCDegreesToRadians(-Angle * dt)) * (startPosition.X - revolvePoint.X) -
                       Math.Sin(CCMacros.CCDegreesToRadians(-Angle * dt)) * (startPosition.Y - revolvePoint.Y) + revolvePoint.X);
 
-            // The y term subtracts the cosine part, so this is not a plain rotation; y is mirrored
-            // about the centre even at dt 0.
-            float y = (float)(Math.Sin(CCMacros.CCDegreesToRadians(-Angle * dt)) * (startPosition.X - revolvePoint.X) -
+            float y = (float)(Math.Sin(CCMacros.CCDegreesToRadians(-Angle * dt)) * (startPosition.X - revolvePoint.X) +
                       Math.Cos(CCMacros.CCDegreesToRadians(-Angle * dt)) * (startPosition.Y - revolvePoint.Y) + revolvePoint.Y);
 
              Target.Position = new CCPoint(x, y);

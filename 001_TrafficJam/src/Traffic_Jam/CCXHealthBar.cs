@@ -22,7 +22,7 @@ namespace Traffic_Jam
 
             currentLevel = 100.0f;
 
-            if (Or == HealtBarOrientation.Left)
+            if (Or == HealtBarOrientation.Horizontal)
             {
                 timer.BarChangeRate = new CCPoint(1.0f, 0.0f);
             }

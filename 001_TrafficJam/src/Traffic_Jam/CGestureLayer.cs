@@ -215,9 +215,8 @@ namespace Traffic_Jam
             var point = CCDirector.SharedDirector.ConvertToGl(touch.LocationInView);
             var convertedpoint = ConvertToNodeSpace(point);
             GestureEndPoint = convertedpoint;
-            // Start minus end: a rightward drag gives negative dX and reports LEFT.
-            float dX = GestureStartPoint.X - GestureEndPoint.X;
-            float dY = GestureStartPoint.Y - GestureEndPoint.Y;
+            float dX = GestureEndPoint.X - GestureStartPoint.X;
+            float dY = GestureEndPoint.Y - GestureStartPoint.Y;
             var screenSize = CCDirector.SharedDirector.WinSize;
             // Example: a 240-point horizontal move on an 800-wide screen is 30 percent, not above
             // the threshold of 30.

@@ -5,7 +5,6 @@ using Cocos2D;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
@@ -128,7 +127,7 @@ namespace Traffic_Jam
             scoreLabel.Position = new CCPoint(30, screensize.Height - 80);
             scoreLabel.HorizontalAlignment = CCTextAlignment.Left;
             AddChild(scoreLabel);
-            highScoreLabel = new CCLabelBMFont("HiScore:" + highScore, "cafeteriablack32.fnt");
+            highScoreLabel = new CCLabelBMFont("HiScore:" + GameData.SharedData.HighScoreForLevel, "cafeteriablack32.fnt");
             highScoreLabel.AnchorPoint = new CCPoint(0, 0);
             highScoreLabel.Position = new CCPoint(30, screensize.Height - 50);
             scoreLabel.HorizontalAlignment = CCTextAlignment.Left;

@@ -1,6 +1,5 @@
 using Android.App;
 using Com.Duapps.AD;
-using Com.Duapps.AD.Base;
 
 using Android.Content;
 using Android.Runtime;
@@ -14,10 +13,8 @@ using Java.IO;
 using Cocos2D;
 using Android.OS;
 using Android.Content.PM;
-using Android.Content.Res;
 using Android.Graphics;
 using System.Xml.Serialization;
-using Org.Interlaken.Common;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Com.Duapps.AD.Video;

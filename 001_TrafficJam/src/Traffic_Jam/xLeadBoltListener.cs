@@ -1,6 +1,5 @@
 using Java.Lang;
 using Java.Util;
-using Org.Interlaken.Common;
 using Org.Json;
 
 using AppTrackerXamarin;

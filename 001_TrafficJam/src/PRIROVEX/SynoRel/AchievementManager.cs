@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using cocos2d;
 using CocosDenshion;
 
 namespace PRIROVEX.SynoRel

@@ -67,7 +67,7 @@ namespace Traffic_Jam.AdMob
         }
 
         /// <summary>
-        /// AdOpened and AdOnPlayBackStarted are never raised, so handlers on them never run.
+        /// AdOpened is never raised, so handlers on it never run.
         /// </summary>
         public void OnRewardedVideoAdOpened()
         {
@@ -75,6 +75,7 @@ namespace Traffic_Jam.AdMob
 
         public void OnRewardedVideoStarted()
         {
+            if (AdOnPlayBackStarted != null) AdOnPlayBackStarted();
         }
     }
 }

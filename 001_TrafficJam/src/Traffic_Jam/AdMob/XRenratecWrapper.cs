@@ -1,9 +1,7 @@
 using System;
 
 using Android.App;
-using com.xamarin.renratec;
 using Com.Renratec.Sdk;
-using Com.Renratec.Sdk.Callback;
 
 namespace Traffic_Jam.AdMob
 {
