@@ -20,6 +20,6 @@ static class Program
 
     static void Call(Activity activity, string name, object[] args)
     {
-        typeof(Activity).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(activity, args);
+        typeof(Activity).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(activity, BindingFlags.DoNotWrapExceptions, null, args, null);
     }
 }

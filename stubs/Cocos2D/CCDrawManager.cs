@@ -13,32 +13,30 @@ namespace Cocos2D
         public static void InitializeDisplay(Game game, GraphicsDeviceManager graphics, DisplayOrientation supportedOrientations)
         {
             Game = game;
-            game.Disposed += (sender, e) =>
-            {
-                if (Game == game)
-                {
-                    Game = null;
-                }
-            };
+            game.Exiting += (sender, e) => Forget(game);
+            game.Disposed += (sender, e) => Forget(game);
         }
 
+        static void Forget(Game game)
+        {
+            if (Game == game)
+            {
+                Game = null;
+            }
+        }
+
+        /// <summary>FixedHeight: the design height, and the width that gives the window's aspect when the size is set (the design size while there is no window).</summary>
         public static void SetDesignResolutionSize(float width, float height, CCResolutionPolicy resolutionPolicy)
         {
-            designSize = new CCSize(width, height);
+            var window = Game?.Window;
+            designSize = window == null || window.ClientBounds.Height <= 0
+                ? new CCSize(width, height)
+                : new CCSize(height * window.ClientBounds.Width / window.ClientBounds.Height, height);
         }
 
-        /// <summary>FixedHeight: the design height, and the width that gives the window's aspect (the design size while there is no window).</summary>
         internal static CCSize WinSize
         {
-            get
-            {
-                var window = Game?.Window;
-                if (window == null || window.ClientBounds.Height <= 0)
-                {
-                    return designSize;
-                }
-                return new CCSize(designSize.Height * window.ClientBounds.Width / window.ClientBounds.Height, designSize.Height);
-            }
+            get { return designSize; }
         }
     }
 }

@@ -17,13 +17,12 @@ namespace AppTrackerXamarin
     {
         public static string Framework { get; set; }
         public static IAppModuleListener ModuleListener { get; private set; }
-        public static string ApiKey { get; private set; }
         public static List<string> LoadedModules { get; } = new List<string>();
         public static List<string> CachedModules { get; } = new List<string>();
 
         public static void SetModuleListener(IAppModuleListener listener) => ModuleListener = listener;
 
-        public static void StartSession(Context context, string apiKey, bool registerForPush) => ApiKey = apiKey;
+        public static void StartSession(Context context, string apiKey, bool registerForPush) {}
 
         public static void LoadModule(Context context, string placement) => LoadedModules.Add(placement);
 

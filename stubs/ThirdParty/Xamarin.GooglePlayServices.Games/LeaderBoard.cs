@@ -22,7 +22,6 @@ namespace Android.Gms.Games.LeaderBoard
     public interface ILeaderboardScore
     {
         long RawScore { get; }
-        string ScoreTag { get; }
     }
 
     public interface ILeaderboardsLoadScoresResult
@@ -53,7 +52,6 @@ namespace Android.Gms.Games.LeaderBoard
     class LeaderboardScore : Java.Lang.Object, ILeaderboardScore
     {
         public long RawScore { get; set; }
-        public string ScoreTag { get; set; }
     }
 
     class LoadScoresResult : Java.Lang.Object, ILeaderboardsLoadScoresResult
@@ -77,13 +75,13 @@ namespace Android.Gms.Games.LeaderBoard
             return new PendingResult(new LoadScoresResult { Leaderboard = new Leaderboard { LeaderboardId = leaderboardId }, Scores = new LeaderboardScoreBuffer(top) });
         }
 
-        public void SubmitScore(GoogleApiClient apiClient, string leaderboardId, long score) => SubmitScore(apiClient, leaderboardId, score, null);
-
-        public void SubmitScore(GoogleApiClient apiClient, string leaderboardId, long score, string scoreTag)
+        public void SubmitScore(GoogleApiClient apiClient, string leaderboardId, long score)
         {
             if (!scores.ContainsKey(leaderboardId))
                 scores[leaderboardId] = new List<LeaderboardScore>();
-            scores[leaderboardId].Add(new LeaderboardScore { RawScore = score, ScoreTag = scoreTag });
+            scores[leaderboardId].Add(new LeaderboardScore { RawScore = score });
         }
+
+        public void SubmitScore(GoogleApiClient apiClient, string leaderboardId, long score, string scoreTag) => SubmitScore(apiClient, leaderboardId, score);
     }
 }

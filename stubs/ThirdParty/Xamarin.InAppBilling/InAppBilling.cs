@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.InAppBilling: it answers unpaid. The catalogue and the owned purchases are empty unless
-// a caller adds to them, and BuyProduct completes no purchase.
+// a test's own call adds to them, and BuyProduct completes no purchase.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,11 +39,12 @@ namespace Xamarin.InAppBilling
         public static List<Product> Catalogue { get; } = new List<Product>();
         public static List<Purchase> OwnedPurchases { get; } = new List<Purchase>();
 
-        public event OnGetProductsErrorDelegate OnGetProductsError;
-        public event OnInvalidOwnedItemsBundleReturnedDelegate OnInvalidOwnedItemsBundleReturned;
-        public event OnProductPurchasedErrorDelegate OnProductPurchasedError;
-        public event OnPurchaseConsumedErrorDelegate OnPurchaseConsumedError;
-        public event InAppBillingProcessingErrorDelegate InAppBillingProcesingError;
+        // The stand-in reports no errors.
+        public event OnGetProductsErrorDelegate OnGetProductsError { add {} remove {} }
+        public event OnInvalidOwnedItemsBundleReturnedDelegate OnInvalidOwnedItemsBundleReturned { add {} remove {} }
+        public event OnProductPurchasedErrorDelegate OnProductPurchasedError { add {} remove {} }
+        public event OnPurchaseConsumedErrorDelegate OnPurchaseConsumedError { add {} remove {} }
+        public event InAppBillingProcessingErrorDelegate InAppBillingProcesingError { add {} remove {} }
 
         public Task<IList<Product>> QueryInventoryAsync(IList<string> skuList, string itemType) =>
             Task.FromResult<IList<Product>>(Catalogue.Where(p => skuList.Contains(p.ProductId)).ToList());
