@@ -101,27 +101,25 @@ namespace Ads
         
         public void OnAdCollapsed(IAd p0)
         {
-            // Every forwarder checks AmzAdLoaded instead of its own event, so nothing fires unless
-            // a Loaded handler exists, and a missing handler for the called event would throw.
-            if (AmzAdLoaded != null)
+            if (AmzAdCollasped != null)
                 AmzAdCollasped();
         }
 
         public void OnAdDismissed(IAd p0)
         {
-            if (AmzAdLoaded != null)
+            if (AmzAdDismissed != null)
                 AmzAdDismissed();
         }
 
         public void OnAdExpanded(IAd p0)
         {
-            if (AmzAdLoaded != null)
+            if (AmzAdExpanded != null)
                 AmzAdExpanded();
         }
 
         public void OnAdFailedToLoad(IAd p0, AdError p1)
         {
-            if (AmzAdLoaded != null)
+            if (AmzAdFailedToLoad != null)
                 AmzAdFailedToLoad();
         }
 

@@ -380,13 +380,9 @@ namespace Traffic_Jam
         {
             rewardVid.Show();
         }
-        /// <summary>
-        /// Despite its name this returns whether a reward ad loaded; rewardAdError itself is never
-        /// read.
-        /// </summary>
         public static bool hasRewardAdError()
         {
-            return rewardAdLoaded;
+            return rewardAdError;
         }
         /// <summary>
         /// True once playback started without the reward callback; since neither flag is reset, any

@@ -34,7 +34,7 @@ public class AdsTests : IDisposable
 	public void Dispose ()
 	{
 		foreach (var (type, field) in new[] { (typeof (AdWrapper), "interStitalAdvertLoaded"), (typeof (AdWrapper), "hasAdError"),
-				(typeof (AdWrapper), "rewardVidbegan"), (typeof (AdWrapper), "RewardVidCompleted"), (typeof (XUnityWrapper), "isInterstitialReady"),
+				(typeof (AdWrapper), "rewardVidbegan"), (typeof (AdWrapper), "rewardAdError"), (typeof (AdWrapper), "RewardVidCompleted"), (typeof (XUnityWrapper), "isInterstitialReady"),
 				(typeof (XUnityWrapper), "hasInterstitialError"), (typeof (prineFenWrapper), "hasInitError"), (typeof (xBaidu), "has_interstitial"),
 				(typeof (xBaidu), "has_vid") })
 			type.GetField (field, Static).SetValue (null, false);
@@ -123,12 +123,12 @@ public class AdsTests : IDisposable
 		Assert.True (AdWrapper.InterStitalAdvertLoaded);
 	}
 
-	// G12: a video left before its reward counts as skipped; a video watched to the reward does not.
+	// G12: a video left before its reward counts as skipped; a video watched to the reward does not; a failed load is an error.
 	[Fact]
 	public void RewardedVideoLoadsAndItsFlagsTellSkipFromReward ()
 	{
 		AdWrapper.CreateRewardAds ();
-		Assert.True (AdWrapper.hasRewardAdError ());
+		Assert.False (AdWrapper.hasRewardAdError ());
 		var ad = typeof (AdWrapper).GetField ("rewardVid", Static).GetValue (null);
 		var sdk = (IRewardedVideoAdListener) ad.GetType ().GetProperty ("RewardedVideoAdListener").GetValue (ad);
 		sdk.OnRewardedVideoAdOpened ();
@@ -140,6 +140,20 @@ public class AdsTests : IDisposable
 
 		Assert.Equal ("rewarded video shown: " + AdWrapper.Rw_ID + Environment.NewLine, output);
 		Assert.False (AdWrapper.RewardSkipped ());
+		sdk.OnRewardedVideoAdFailedToLoad (3);
+		Assert.True (AdWrapper.hasRewardAdError ());
+	}
+
+	// G14: each Amazon callback raises its own event, whatever else is subscribed.
+	[Fact]
+	public void AmazonListenerRaisesTheEventOfEachCallback ()
+	{
+		var listener = new AmzListener ();
+		int dismissed = 0;
+		listener.AmzAdDismissed += () => dismissed++;
+		listener.OnAdDismissed (null);
+		listener.OnAdExpanded (null);
+		Assert.Equal (1, dismissed);
 	}
 
 	// G12: IAdActivity, as the host starts it, shows one interstitial and finishes when it closes.

@@ -66,11 +66,9 @@ namespace Traffic_Jam.AdMob
             if (AdOnRewarded != null) AdOnRewarded(reward);
         }
 
-        /// <summary>
-        /// AdOpened is never raised, so handlers on it never run.
-        /// </summary>
         public void OnRewardedVideoAdOpened()
         {
+            if (AdOpened != null) AdOpened();
         }
 
         public void OnRewardedVideoStarted()
