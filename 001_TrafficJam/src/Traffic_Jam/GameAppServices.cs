@@ -135,9 +135,6 @@ namespace Traffic_Jam
         }
 
 
-        /// <summary>
-        /// This writes to CConstants, not to this class's own PHONE_ fields of the same names.
-        /// </summary>
         public static void GetDeviceInformation()
 
         {
@@ -167,15 +164,15 @@ namespace Traffic_Jam
         public static bool isAmazonDevice()
         {
             //Amazon device definitions 
-            return (PHONE_MANUFACTURER.ToLower().Equals("amazon") ||
-                    PHONE_MODEL.ToLower().Equals("aftb") ||
-                    PHONE_MODEL.ToLower().Equals("amazon"));
+            return (CConstants.PHONE_MANUFACTURER.ToLower().Equals("amazon") ||
+                    CConstants.PHONE_MODEL.ToLower().Equals("aftb") ||
+                    CConstants.PHONE_MODEL.ToLower().Equals("amazon"));
         }
 
 
         string GetModelInfo()
         {
-            return PHONE_MODEL;
+            return CConstants.PHONE_MODEL;
 
         }
 

@@ -305,6 +305,9 @@ public class GameRunTests
 		Assert.Equal (Android.OS.Build.Model, Traffic_Jam.Managers.CConstants.PHONE_MODEL);
 		Assert.True (GameAppServices.isAndroidDevice);
 		Assert.False (GameAppServices.isAmazonDevice ());
+		Traffic_Jam.Managers.CConstants.PHONE_MODEL = "AFTB";
+		Assert.True (GameAppServices.isAmazonDevice ());
+		Traffic_Jam.Managers.CConstants.PHONE_MODEL = Android.OS.Build.Model;
 		Assert.Contains (GameAppServices.GetAppToPromo (), new [] { "Doodle Lines", "Stick Platform" });
 		Assert.Equal ("joinGame", GameAppServices.GetIconName ("Doodle Lines"));
 		Assert.Equal ("market://details?id=app.ixtevia.hero", GameAppServices.GetGoogleAppUri ("Stick Platform"));
