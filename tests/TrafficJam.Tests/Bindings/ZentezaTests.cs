@@ -18,6 +18,7 @@ using Com.Zenteza.Warren.Tasks;
 using Com.Zenteza.Warren.UI;
 using Java.Lang;
 using Xunit;
+using static TrafficJam.Tests.Bindings.RenratecTests;
 
 namespace TrafficJam.Tests.Bindings;
 
@@ -25,17 +26,6 @@ public class ZentezaTests
 {
 	const string W = "com/zenteza/warren/";
 	const string Moat = "com/moat/analytics/mobile/oblerex/";
-
-	// The calls recorded since the last ClearCalls must be exactly these (class, method, signature, arguments).
-	static void Expect (params (string cls, string method, string sig, object[] args)[] expected)
-	{
-		var calls = JNIEnv.Calls;
-		Assert.Equal (expected.Length, calls.Count);
-		for (int i = 0; i < expected.Length; i++) {
-			Assert.Equal ((expected [i].cls, expected [i].method, expected [i].sig), (calls [i].ClassName, calls [i].Method, calls [i].Signature));
-			Assert.Equal (expected [i].args, calls [i].Args);
-		}
-	}
 
 	// What the SDK hands over: a Java object of the given class that has no managed peer yet.
 	static T FromJava<T> (string javaClass) where T : class, IJavaObject =>

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.Json;
@@ -44,19 +43,6 @@ public class AdsTests : IDisposable
 	// Runs a private member that only the game's own code calls (the chain's steps).
 	static object Run (Type type, string method, params object[] args) => type.GetMethod (method, Static).Invoke (null, args);
 
-	static string Printed (Action action)
-	{
-		var output = new StringWriter ();
-		var console = Console.Out;
-		Console.SetOut (output);
-		try {
-			action ();
-		} finally {
-			Console.SetOut (console);
-		}
-		return output.ToString ();
-	}
-
 	// The last Java call whose "class.method" ends so: how the game handed its listener to the SDK, or what it asked for.
 	static JavaCall Last (string method) => JNIEnv.Calls.Last (c => (c.ClassName + "." + c.Method).EndsWith (method));
 
@@ -75,10 +61,10 @@ public class AdsTests : IDisposable
 		// The game's entry shows an ad on one roll in four, and the roll is seeded with the clock's millisecond.
 		string output = "";
 		for (int i = 0; i < 3000 && output == ""; i++) {
-			output = Printed (GameAppServices.ShowIAD);
+			output = Play.Printed (GameAppServices.ShowIAD);
 			System.Threading.Thread.Sleep (1);
 		}
-		string banner = Printed (() => AdWrapper.ConstructStandardBanner (Activity1.SharedActivity, new AdSize ()).CustomBannerBuild ());
+		string banner = Play.Printed (() => AdWrapper.ConstructStandardBanner (Activity1.SharedActivity, new AdSize ()).CustomBannerBuild ());
 
 		Assert.Equal ("interstitial shown: " + AdWrapper.iAD + Environment.NewLine, output);
 		Assert.NotSame (first, AdWrapper.InterstitialAd);
@@ -101,7 +87,7 @@ public class AdsTests : IDisposable
 			AdWrapper.CreateInterstitialAd (Activity1.SharedActivity);
 		JNIEnv.ClearCalls ();
 
-		string output = Printed (() => Run (typeof (AdWrapper), tier));
+		string output = Play.Printed (() => Run (typeof (AdWrapper), tier));
 
 		Assert.Equal (baiduHasAd, Called ("duapps/ad/InterstitialAd.show"));
 		Assert.Equal (baiduHasAd ? "" : "interstitial shown: " + AdWrapper.iAD + Environment.NewLine, output);
@@ -116,7 +102,7 @@ public class AdsTests : IDisposable
 		failed.AdListener.OnAdFailedToLoad (3);
 		Assert.False (AdWrapper.InterStitalAdvertLoaded);
 
-		string output = Printed (() => Run (typeof (AdWrapper), "DisplayGoogleAD"));
+		string output = Play.Printed (() => Run (typeof (AdWrapper), "DisplayGoogleAD"));
 
 		Assert.Equal ("", output);
 		Assert.NotSame (failed, AdWrapper.InterstitialAd);
@@ -136,7 +122,7 @@ public class AdsTests : IDisposable
 		sdk.OnRewardedVideoAdClosed ();
 		Assert.True (AdWrapper.RewardSkipped ());
 
-		string output = Printed (AdWrapper.ShowRewardAd);
+		string output = Play.Printed (AdWrapper.ShowRewardAd);
 
 		Assert.Equal ("rewarded video shown: " + AdWrapper.Rw_ID + Environment.NewLine, output);
 		Assert.False (AdWrapper.RewardSkipped ());
@@ -162,7 +148,7 @@ public class AdsTests : IDisposable
 	{
 		var activity = new IAdActivity ();
 
-		string output = Printed (() => typeof (Android.App.Activity).GetMethod ("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (activity, new object[] { null }));
+		string output = Play.Printed (() => typeof (Android.App.Activity).GetMethod ("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (activity, new object[] { null }));
 
 		Assert.Equal ("interstitial shown: " + AdWrapper.iAD + Environment.NewLine, output);
 		Assert.True (activity.IsFinishing);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
@@ -17,15 +16,6 @@ namespace TrafficJam.Tests.Game
     public class PlayServicesTests
     {
         const string TopCopId = "YOUR_LEADERBOARD_ID";
-
-        static string Printed(Action action)
-        {
-            var console = Console.Out;
-            var output = new StringWriter();
-            Console.SetOut(output);
-            try { action(); } finally { Console.SetOut(console); }
-            return output.ToString();
-        }
 
         static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
@@ -61,7 +51,7 @@ namespace TrafficJam.Tests.Game
                 "startActivity: com.google.android.gms.games.VIEW_LEADERBOARD_SCORES " + TopCopId + " (request 9002)\n" +
                 "startActivity: com.google.android.gms.games.VIEW_LEADERBOARDS (request 9003)\n" +
                 "startActivity: com.google.android.gms.games.VIEW_ACHIEVEMENTS (request 9004)\n",
-                Printed(() =>
+                Play.Printed(() =>
                 {
                     board.ShowLeaderBoardByEnumStringValue("TopCop");
                     helper.ShowAllLeaderBoardsIntent();
@@ -70,7 +60,7 @@ namespace TrafficJam.Tests.Game
 
             helper.SignOut();
             Assert.Null(helper.PlayApiClient);
-            Assert.Empty(Printed(() => board.ShowLeaderBoardByEnumStringValue("TopCop")));
+            Assert.Empty(Play.Printed(() => board.ShowLeaderBoardByEnumStringValue("TopCop")));
         }
 
         [Fact]
@@ -94,7 +84,7 @@ namespace TrafficJam.Tests.Game
             Assert.Equal(
                 "startActivity: com.google.android.gms.signin (request 9001)\ntoast: SIGN IN CANCELLED\n" +
                 "toast: SIGN IN FAILED:\nCheck your network connection\n",
-                Printed(() =>
+                Play.Printed(() =>
                 {
                     helper.OnConnectionFailed(new ConnectionResult(ConnectionResult.SignInRequired));
                     helper.OnActivityResult(9001, Result.Canceled, null);
@@ -116,7 +106,7 @@ namespace TrafficJam.Tests.Game
             {
                 var billing = new GooglePlayBillingHelper(Activity1.SharedActivity = new Activity1());
                 billing.Initialize();
-                var printed = Printed(() =>
+                var printed = Play.Printed(() =>
                 {
                     billing.OnStart();
                     billing.PurchasePremiumUpgrade();
@@ -140,9 +130,9 @@ namespace TrafficJam.Tests.Game
             Assert.Throws<NullReferenceException>(billing.OnStart);
 
             billing.Initialize();
-            Assert.Empty(Printed(billing.PurchasePremiumUpgrade));
-            Assert.DoesNotContain("toast", Printed(billing.OnStart));
-            Assert.Empty(Printed(billing.PurchasePremiumUpgrade));
+            Assert.Empty(Play.Printed(billing.PurchasePremiumUpgrade));
+            Assert.DoesNotContain("toast", Play.Printed(billing.OnStart));
+            Assert.Empty(Play.Printed(billing.PurchasePremiumUpgrade));
 
             billing.OnDestroy();
             Assert.False(Field<InAppBillingServiceConnection>(billing, "mInAppBillingServiceConnection").Connected);
