@@ -106,6 +106,7 @@ namespace Traffic_Jam
         public static string App_ID = "ca-app-pub-3940256099942544/5224354917";
         public static string Rw_ID = "YOUR_ADMOB_REWARDED_UNIT_ID";
         static IRewardedVideoAd rewardVid;
+        static readonly Random random = new Random();
         #endregion
         public static bool InterStitalAdvertLoaded { get { return interStitalAdvertLoaded; } set { interStitalAdvertLoaded = value; } }
 
@@ -153,9 +154,9 @@ namespace Traffic_Jam
         }
         public static void DisplayInterstitialAdvert()
         {
-            // Seeding from the current millisecond means calls within the same millisecond get the
-            // same roll. Next(4) yields 0 to 3, so roughly one call in four shows an ad.
-            Random rnd = new Random(DateTime.Now.Millisecond);
+            // The whole chain draws from one generator. Next(4) yields 0 to 3, so roughly one call
+            // in four shows an ad.
+            Random rnd = random;
 
             int temp = rnd.Next(4);
             if (temp == 1)
@@ -165,7 +166,7 @@ namespace Traffic_Jam
         }
 
         static void showOthers(){
-            Random rnd = new Random(DateTime.Now.Millisecond);
+            Random rnd = random;
             // Next(3) yields 0, 1 or 2, so Google gets about two of every three shown ads and the
             // other networks one.
             int temp = rnd.Next(3);
@@ -178,7 +179,7 @@ namespace Traffic_Jam
 
         static void Display2ndTierAds()
         {
-            Random rnd = new Random(DateTime.Now.Millisecond);
+            Random rnd = random;
             int temp = rnd.Next(2);
             switch (temp)
             {
@@ -208,7 +209,7 @@ namespace Traffic_Jam
 
         static void DisplayThirdTierAds()
         {
-            Random rnd = new Random(DateTime.Now.Millisecond);
+            Random rnd = random;
             int temp = rnd.Next(2);
             switch (temp)
             {
@@ -353,6 +354,7 @@ namespace Traffic_Jam
             rvAdListener.AdLoaded += () =>
               {
                   rewardAdLoaded = true;
+                  rewardAdError = false;
               };
             rvAdListener.AdOnRewarded += (rewardItem) =>
               {
@@ -362,9 +364,10 @@ namespace Traffic_Jam
             rvAdListener.AdOnPlayBackStarted += () =>
               {
                   rewardVidbegan = true;
+                  RewardVidCompleted = false;
               };
-            // Closing a reward video rebuilds everything and loads the next one, but the flags set
-            // by earlier videos are not reset here.
+            // Closing a reward video rebuilds everything and loads the next one; a good load clears
+            // the error flag and a video's start clears the completed flag.
             rvAdListener.AdClosed += CreateRewardAds;
             rewardVid.RewardedVideoAdListener = rvAdListener;
             BuildRewardAd(rewardVid);
@@ -385,8 +388,7 @@ namespace Traffic_Jam
             return rewardAdError;
         }
         /// <summary>
-        /// True once playback started without the reward callback; since neither flag is reset, any
-        /// earlier completion keeps it false.
+        /// True once playback started without the reward callback since that start.
         /// </summary>
         public static bool RewardSkipped()
         {

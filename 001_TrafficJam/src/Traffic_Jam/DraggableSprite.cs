@@ -40,18 +40,16 @@ namespace Traffic_Jam
 
             // Fjern + this.getContentSize().height/2; for nodes med ankering
 		    newY = (touchlocation.Y) + this.ContentSize.Height/2;
-		    if (newX >= ScreenW) {
+		    if (newX >= ScreenW - this.ContentSize.Width/2) {
 			    newX = ScreenW - this.ContentSize.Width/2;
 		    }
-		    // Checks against the full width but resets to half width, so positions from half to
-		    // full width jump to the half-width edge.
-		    if (newX < this.ContentSize.Width) {
+		    if (newX < this.ContentSize.Width/2) {
 			    newX = this.ContentSize.Width/2;
 		    }
-		    if (newY >= ScreenH) {
+		    if (newY >= ScreenH - this.ContentSize.Height/2) {
 			    newY = ScreenH - this.ContentSize.Height/2;
 		    }
-		    if (newY < this.ContentSize.Height) {
+		    if (newY < this.ContentSize.Height/2) {
 			    newY = this.ContentSize.Height/2;
 		    }
             CCPoint pt = new CCPoint(newX, newY);
@@ -64,16 +62,16 @@ namespace Traffic_Jam
 
             // Fjern + this.getContentSize().height/2; for nodes med ankering
             newY = (touchlocation.Y) + this.ContentSize.Height / 2;
-            if (newX >= ScreenW) {
+            if (newX >= ScreenW - this.ContentSize.Width/2) {
 			    newX = ScreenW - this.ContentSize.Width/2;
 		    }
-		    if (newX < this.ContentSize.Width) {
+		    if (newX < this.ContentSize.Width/2) {
 			    newX = this.ContentSize.Width/2;
 		    }
-		    if (newY >= ScreenH) {
+		    if (newY >= ScreenH - this.ContentSize.Height/2) {
 			    newY = ScreenH - this.ContentSize.Height/2;
 		    }
-		    if (newY < this.ContentSize.Height) {
+		    if (newY < this.ContentSize.Height/2) {
 			    newY = this.ContentSize.Height/2;
 		    }
             

@@ -38,10 +38,10 @@ namespace Traffic_Jam
 
         static string FilePath
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Traffic_Jam", "GameData.json"); }
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Traffic_Jam", "GameData.json"); }
         }
 
-        public GameData()
+        GameData()
         {
             if (File.Exists(FilePath))
             {

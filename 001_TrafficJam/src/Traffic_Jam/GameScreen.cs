@@ -567,9 +567,7 @@ namespace Traffic_Jam
 
                 this.Position = new CCPoint(initialPos.X, initialPos.Y);
                 this.Unschedule(Shakescreen);
-                // The first shake lasts 20 calls. Every later shake lasts 10, because the counter
-                // is reset to 10 here.
-                SET_SHAKE_DURATION = 10;
+                SET_SHAKE_DURATION = 20;
 
 
             }
@@ -675,13 +673,12 @@ namespace Traffic_Jam
 		public override void TouchesMoved(List<CCTouch> touches)
 		{
 
-            // The same vehicle can be added more than once while the finger stays on it.
             if (isMouseDown && touches.Count > 0)
             {
                 for (int i = 0; i < vehicles.Count; i++)
                 {
                     CCPoint pos = CCDirector.SharedDirector.ConvertToGl(touches[0].LocationInView);
-                    if (vehicles[i].BoundingBox.ContainsPoint(pos))
+                    if (vehicles[i].BoundingBox.ContainsPoint(pos) && !vehiclesInSwipe.Contains(vehicles[i]))
                     {
                         vehiclesInSwipe.Add(vehicles[i]);
                     }

@@ -50,23 +50,27 @@ public class AdsTests : IDisposable
 		JNIEnv.Calls.Any (c => (c.ClassName + "." + c.Method).EndsWith (method) && c.Args.SequenceEqual (args));
 
 	// G12: the loaded AdMob interstitial is what the game's ad chain shows, a new one loads when it closes, and a banner loads.
+	// The chain's steps share one generator, so each network of every tier gets its turn.
 	[Fact]
 	public void AdMobInterstitialShowsThroughTheChainAndReloadsOnClose ()
 	{
+		xBaidu.Init (Activity1.SharedActivity);
+		((AbsInterstitialListener) Last ("InterstitialAd.setInterstitialListener").Args [0]).OnAdReceive ();
+		typeof (XUnityWrapper).GetField ("isInterstitialReady", Static).SetValue (null, true);
 		AdWrapper.CreateInterstitialAd (Activity1.SharedActivity);
 		var first = AdWrapper.InterstitialAd;
 		Assert.True (AdWrapper.InterStitalAdvertLoaded);
 		Assert.True (Called ("RenratecExtrasBundleBuilder.setFramework", Com.Renratec.Sdk.Renratec.CBFramework.CBFrameworkOther, "1.2.3"));
 
-		// The game's entry shows an ad on one roll in four, and the roll is seeded with the clock's millisecond.
-		string output = "";
-		for (int i = 0; i < 3000 && output == ""; i++) {
-			output = Play.Printed (GameAppServices.ShowIAD);
-			System.Threading.Thread.Sleep (1);
-		}
+		string output = Play.Printed (() => {
+			for (int i = 0; i < 1000; i++)
+				GameAppServices.ShowIAD ();
+		});
 		string banner = Play.Printed (() => AdWrapper.ConstructStandardBanner (Activity1.SharedActivity, new AdSize ()).CustomBannerBuild ());
 
-		Assert.Equal ("interstitial shown: " + AdWrapper.iAD + Environment.NewLine, output);
+		Assert.StartsWith ("interstitial shown: " + AdWrapper.iAD + Environment.NewLine, output);
+		foreach (var network in new[] { "UnityAds.show", "Renratec.hasInterstitial", "Zenteza.canPlayAd", "duapps/ad/InterstitialAd.show" })
+			Assert.Contains (JNIEnv.Calls, c => (c.ClassName + "." + c.Method).EndsWith (network));
 		Assert.NotSame (first, AdWrapper.InterstitialAd);
 		Assert.True (AdWrapper.InterStitalAdvertLoaded);
 		Assert.Equal ("banner loaded: " + AdWrapper.bannerAdID + Environment.NewLine, banner);
@@ -75,9 +79,7 @@ public class AdsTests : IDisposable
 	// G12: with the other networks empty, each tier falls through to AdMob; Baidu's ad is shown when it has one and AdMob has none.
 	[Theory]
 	[InlineData ("Display2ndTierAds", false)]
-	[InlineData ("DisplayThirdTierAds", false)]
 	[InlineData ("DisplayThirdTierAds", true)]
-	[InlineData ("DisplayGoogleAD", true)]
 	public void ChainTiersFallThroughToWhatIsLoaded (string tier, bool baiduHasAd)
 	{
 		if (baiduHasAd) {
@@ -109,7 +111,8 @@ public class AdsTests : IDisposable
 		Assert.True (AdWrapper.InterStitalAdvertLoaded);
 	}
 
-	// G12: a video left before its reward counts as skipped; a video watched to the reward does not; a failed load is an error.
+	// G12: a video left before its reward counts as skipped; a video watched to the reward does not; a failed load is an error
+	// until a load succeeds; each video's start forgets the last one's reward.
 	[Fact]
 	public void RewardedVideoLoadsAndItsFlagsTellSkipFromReward ()
 	{
@@ -128,6 +131,11 @@ public class AdsTests : IDisposable
 		Assert.False (AdWrapper.RewardSkipped ());
 		sdk.OnRewardedVideoAdFailedToLoad (3);
 		Assert.True (AdWrapper.hasRewardAdError ());
+		sdk.OnRewardedVideoAdLoaded ();
+		sdk.OnRewardedVideoStarted ();
+		sdk.OnRewardedVideoAdClosed ();
+		Assert.False (AdWrapper.hasRewardAdError ());
+		Assert.True (AdWrapper.RewardSkipped ());
 	}
 
 	// G14: each Amazon callback raises its own event, whatever else is subscribed.

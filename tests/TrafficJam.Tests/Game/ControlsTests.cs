@@ -131,13 +131,13 @@ public class ControlsTests
 		}
 	}
 
-	// The car image is 30x60; the sprite's centre goes half its height above the touch, kept on the 800x480 screen.
+	// The car image is 30x60; the sprite's centre goes half its height above the touch, the whole sprite kept on the 800x480 screen.
 	[Theory]
 	[InlineData (400, 200, 400, 230)]
-	[InlineData (900, 200, 785, 230)]
+	[InlineData (790, 200, 785, 230)]
 	[InlineData (10, 200, 15, 230)]
-	[InlineData (400, 470, 400, 450)]
-	[InlineData (400, 10, 400, 30)]
+	[InlineData (400, 440, 400, 450)]
+	[InlineData (400, 10, 400, 40)]
 	public void DraggableSpriteFollowsTheTouchOnScreen (float x, float y, float px, float py)
 	{
 		CCDrawManager.SetDesignResolutionSize (800, 480, CCResolutionPolicy.FixedHeight);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.Json;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Android.Gms.Common.Apis;
@@ -37,6 +38,13 @@ static class Play
 			if (Directory.Exists (dir))
 				Directory.Delete (dir, true);
 		};
+	}
+
+	// A value as GameData saved it; 1 (the first level) before anything is saved.
+	public static int Saved (string name)
+	{
+		var path = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), "Traffic_Jam", "GameData.json");
+		return File.Exists (path) ? JsonDocument.Parse (File.ReadAllText (path)).RootElement.GetProperty (name).GetInt32 () : 1;
 	}
 
 	// The Android back key is the Back button of gamepad one: here a virtual SDL game controller.
@@ -148,7 +156,7 @@ public class GameRunTests
 		Assert.True (AdWrapper.InterStitalAdvertLoaded);
 		Assert.Equal (480, CCDirector.SharedDirector.WinSize.Height);
 		Assert.Equal ("Score:0", Play.Label (screen, "Score:"));
-		Assert.Equal ("HiScore:" + new GameData ().HighScoreForLevel, Play.Label (screen, "HiScore:"));
+		Assert.Equal ("HiScore:" + Play.Saved ("HighScoreForLevel"), Play.Label (screen, "HiScore:"));
 		Assert.Equal (2, screen.Children.OfType<CCMenu> ().Single ().Children.Count);
 		var sprites = screen.Children.OfType<CCSprite> ().Select (s => s.Position).ToList ();
 		Assert.Contains (Play.PlayButton, sprites);
@@ -214,8 +222,9 @@ public class GameRunTests
 		float normal = Step (right);
 
 		var p = right.Position;
-		Play.Swipe (new CCPoint (p.X - 40, p.Y), p, up.Position, new CCPoint (p.X + 40, p.Y));
-		Assert.True (Step (right) > normal);
+		// Two moves over the same vehicle boost it once.
+		Play.Swipe (new CCPoint (p.X - 40, p.Y), p, new CCPoint (p.X + 1, p.Y), up.Position, new CCPoint (p.X + 40, p.Y));
+		Assert.Equal (normal * 1.5f, Step (right), 3);
 		Assert.Equal (normal, Step (up), 3);
 	}
 
@@ -236,7 +245,7 @@ public class GameRunTests
 		Assert.Single (screen.Children.OfType<CCParticleFire> ());
 		Assert.Equal ("sounds\\crash", CCSimpleAudioEngine.SharedEngine.PlayedEffects.Last ());
 		Assert.Equal ("HiScore: " + score, Play.Label (screen, "HiScore:"));
-		Assert.Equal (score, new GameData ().HighScoreForLevel);
+		Assert.Equal (score, Play.Saved ("HighScoreForLevel"));
 		var top = new Scores ();
 		GamesClass.Leaderboards.LoadTopScores (null, "YOUR_LEADERBOARD_ID", LeaderboardVariant.TimeSpanAllTime, LeaderboardVariant.CollectionPublic, 25).SetResultCallback (top);
 		Assert.Contains ((long) score, top.Raw);

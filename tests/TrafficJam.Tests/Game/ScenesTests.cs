@@ -59,12 +59,6 @@ static class Stage
 
 public class ScenesTests
 {
-	static int SavedLevel ()
-	{
-		var path = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), "Traffic_Jam", "GameData.json");
-		return File.Exists (path) ? JsonDocument.Parse (File.ReadAllText (path)).RootElement.GetProperty ("Level").GetInt32 () : 1;
-	}
-
 	[Fact]
 	public void PauseScreenTogglesSoundResumesAndQuits ()
 	{
@@ -129,9 +123,9 @@ public class ScenesTests
 	{
 		CCLayer layer = completed ? new LevelCompleteScene () : new LevelFailed ();
 		Stage.Show (layer);
-		int level = SavedLevel ();
+		int level = Play.Saved ("Level");
 		Stage.Tap (Stage.Items [item]);
-		Assert.Equal (completed ? level + 1 : level, SavedLevel ());
+		Assert.Equal (completed ? level + 1 : level, Play.Saved ("Level"));
 		Assert.Null (layer.Parent);
 		Stage.Advance (0);
 		Assert.IsType<LevelStartScene> (Stage.Layer);
