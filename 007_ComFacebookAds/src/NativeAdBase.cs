@@ -22,14 +22,4 @@ namespace Com.Facebook.Ads {
 
 		protected NativeAdBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
-
-	[global::Android.Runtime.Register ("com/facebook/ads/NativeAdBase", DoNotGenerateAcw=true)]
-	internal class NativeAdBaseInvoker : NativeAdBase {
-
-		public NativeAdBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (NativeAdBaseInvoker); }
-		}
-	}
 }

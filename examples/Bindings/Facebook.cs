@@ -34,12 +34,11 @@ static class Facebook
         Console.WriteLine("build gave back: " + hints.GetType().Name);
 
         var error = new AdError(AdError.NoFillErrorCode, "no fill");
-        Console.WriteLine("internalError gave back: " + AdError.InternalError(AdError.InternalErrorCode).GetType().Name + ", errorCode: " + error.ErrorCode);
+        Console.WriteLine("internalError gave back: " + AdError.InternalError(AdError.InternalErrorCode).GetType().Name + "; the VM's answer to getErrorCode: " + error.ErrorCode);
 
-        var nativeAd = FromJava<NativeAdBase>("NativeAdBase");
-        var options = new AdOptionsView(context, nativeAd, new NativeAdLayout(context), AdOptionsView.Orientation.Horizontal, 20);
+        var options = new AdOptionsView(context, null, new NativeAdLayout(context), AdOptionsView.Orientation.Horizontal, 20);
         options.SetIconColor(unchecked((int)0xFFFF0000));
-        Console.WriteLine("made: " + options.GetType().Name + ", " + new AdChoicesView(context, nativeAd, true).GetType().Name);
+        Console.WriteLine("made: " + options.GetType().Name + ", " + new AdChoicesView(context, null, true).GetType().Name);
 
         var ad = new InterstitialAd(context, "example-placement");
         var listener = new Listener();

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Android.App;
 using Android.Runtime;
 using Com.Google.Ads.Mediation.Renratec;
@@ -8,7 +7,7 @@ using Sdk = Com.Renratec.Sdk.Renratec;
 
 namespace Bindings;
 
-// 006: the Renratec adapter's extras, RenratecSingleton's start/load/show and its delegates.
+// 006: the Renratec adapter's extras, RenratecSingleton's start and its delegates.
 static class RenratecMediation
 {
 	sealed class AdapterDelegate : AbstractRenratecAdapterDelegate {}
@@ -24,9 +23,6 @@ static class RenratecMediation
 		var adapter = new AdapterDelegate ();
 		Renratec.Print ("StartRenratecInterstitial", RenratecSingleton.StartRenratecInterstitial (activity, adapter));
 		Renratec.Print ("StartRenratecRewardedVideo", RenratecSingleton.StartRenratecRewardedVideo (activity, adapter));
-		// Load and show are protected static in the binding, so only reflection reaches them from outside.
-		foreach (string name in new[] { "LoadInterstitialAd", "ShowInterstitialAd", "LoadRewardedVideoAd", "ShowRewardedVideoAd" })
-			typeof (RenratecSingleton).GetMethod (name, BindingFlags.Static | BindingFlags.NonPublic).Invoke (null, new object[] { adapter });
 
 		// The singleton's delegate is made on the Java side (played here by the VM stand-in) and handed to Renratec.
 		IntPtr fromJava = JNIEnv.StartCreateInstance ("com/google/ads/mediation/renratec/RenratecSingleton$RenratecSingletonDelegate", "()V");

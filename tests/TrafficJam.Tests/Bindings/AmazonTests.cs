@@ -17,12 +17,13 @@ public class AmazonTests
         public void OnAdLoaded(IAd p0, AdProperties p1) {}
     }
 
-    // B1; enableGeoLocation also shows that a builder call gives back the receiver.
+    // B1; enableGeoLocation also shows that a builder call gives back the receiver. An ad from Java comes back in IAdInvoker.
     [Fact]
     public void InterstitialWithListenerKeyAndTargetingReachesTheVm()
     {
         var context = new Activity();
         var listener = new Listener();
+        var fromJava = Java.Lang.Object.GetObject<IAd>(JNIEnv.StartCreateInstance("com/amazon/device/ads/Ad", "()V"), JniHandleOwnership.TransferLocalRef);
         JNIEnv.ClearCalls();
 
         var ad = new InterstitialAd(context);
@@ -32,8 +33,9 @@ public class AmazonTests
         Assert.Same(options, options.EnableGeoLocation(true));
         Assert.False(ad.LoadAd(options));
         Assert.False(ad.ShowAd());
-        Assert.NotNull(new ViewabilityCheckerFactory());
-        Assert.NotNull(new ViewabilityObserverFactory());
+        new ViewabilityCheckerFactory();
+        new ViewabilityObserverFactory();
+        fromJava.Timeout = 30;
 
         const string P = "com/amazon/device/ads/";
         Assert.Equal(new[] {
@@ -46,11 +48,13 @@ public class AmazonTests
             P + "InterstitialAd.showAd()Z",
             P + "ViewabilityCheckerFactory.<init>()V",
             P + "ViewabilityObserverFactory.<init>()V",
+            P + "Ad.setTimeout(I)V",
         }, JNIEnv.Calls.Select(c => (c.IsStatic ? "static " : "") + c.ClassName + "." + c.Method + c.Signature));
         Assert.Equal(new object[] { context }, JNIEnv.Calls[0].Args);
         Assert.Equal(new object[] { listener }, JNIEnv.Calls[1].Args);
         Assert.Equal(new object[] { "app-key" }, JNIEnv.Calls[2].Args);
         Assert.Equal(new object[] { true }, JNIEnv.Calls[4].Args);
         Assert.Equal(new object[] { options }, JNIEnv.Calls[5].Args);
+        Assert.Equal(new object[] { 30 }, JNIEnv.Calls[9].Args);
     }
 }

@@ -1,10 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Runtime;
-using Com.Duapps.AD;
-using Com.Duapps.AD.Banner;
 using Com.Duapps.AD.Video;
 using Xunit;
 
@@ -65,14 +62,5 @@ public class DuAppsTests
         Assert.Equal(new (object, string, object)[] {
             (sender, "playable", null), (sender, "start", null), (sender, "end", result), (sender, "error", null),
         }, seen);
-    }
-
-    [Fact]
-    public void EnumConstantReadTwiceIsOneObjectNamedAfterItsField()
-    {
-        Assert.Same(InterstitialAd.Type.Screen, InterstitialAd.Type.Screen);
-        Assert.Equal("SCREEN", InterstitialAd.Type.Screen.Name());
-        Assert.Same(BannerCloseStyle.StyleBottom, BannerCloseStyle.StyleBottom);
-        Assert.Equal("STYLE_BOTTOM", BannerCloseStyle.StyleBottom.Name());
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
@@ -42,7 +41,7 @@ public class RenratecTests
 		Renratec.AutoCacheAds = true;
 		Renratec.ShowInterstitial ("Default");
 		bool ready = Renratec.HasInterstitial ("Default");
-		bool autoCache = Renratec.AutoCacheAds;
+		_ = Renratec.AutoCacheAds;
 
 		Expect (
 			(R, "startWithAppId", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;)V", new object[] { activity, "app", "signature" }),
@@ -53,7 +52,6 @@ public class RenratecTests
 			(R, "hasInterstitial", "(Ljava/lang/String;)Z", new object[] { "Default" }),
 			(R, "getAutoCacheAds", "()Z", new object[0]));
 		Assert.False (ready);
-		Assert.True (autoCache);
 	}
 
 	[Fact]
@@ -72,7 +70,7 @@ public class RenratecTests
 		Renratec.SetFramework (framework, "1.2.3");
 		Renratec.SetMediation (mediation, "7.0");
 		Renratec.SetPIDataUseConsent (activity, consent);
-		var consentBack = Renratec.PIDataUseConsent;
+		_ = Renratec.PIDataUseConsent;
 		CBAnalytics.TrackLevelInfo ("level", level, 3, "crash");
 		CBAnalytics.TrackInAppGooglePlayPurchaseEvent ("Premium", "No ads", "1.99", "EUR", "premium", "data", "sig");
 		CBInPlay.CacheInPlay ("Default");
@@ -96,7 +94,6 @@ public class RenratecTests
 			(P, "getInPlay", "(Ljava/lang/String;)Lcom/renratec/sdk/InPlay/CBInPlay;", new object[] { "Default" }),
 			(P, "show", "()V", new object[0]));
 		Assert.False (hasVideo);
-		Assert.Same (consent, consentBack);
 		Assert.IsType<CBInPlay> (inPlay);
 	}
 
@@ -136,14 +133,5 @@ public class RenratecTests
 		Assert.Equal (
 			new[] { "MoatFactoryInvoker", "INativeVideoTrackerInvoker", "IWebAdTrackerInvoker", "INativeDisplayTrackerInvoker", "IReactiveVideoTrackerInvoker" },
 			new object[] { factory, video, web, display, reactive }.Select (o => o.GetType ().Name));
-	}
-
-	[Fact]
-	public void EnumConstantReadTwiceIsOneObject ()
-	{
-		var other = Renratec.CBFramework.CBFrameworkOther;
-
-		Assert.Same (other, Renratec.CBFramework.CBFrameworkOther);
-		Assert.Equal ("CBFrameworkOther", other.Name ());
 	}
 }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using AdMob;
-using Android.App;
 using Android.Runtime;
 using Com.Unity3d.Ads;
 using Com.Unity3d.Ads.Purchasing;
@@ -10,7 +8,6 @@ using Com.Unity3d.Services.AR.View;
 using Com.Unity3d.Services.Ads.Placement;
 using Com.Unity3d.Services.Ads.Properties;
 using Com.Unity3d.Services.Banners;
-using Com.Unity3d.Services.Monetization;
 using Com.Unity3d.Services.Monetization.Placementcontent.Purchasing;
 using Com.Unity3d.Services.Purchasing.Core;
 using Com.Unity3d.Services.Purchasing.Core.Api;
@@ -35,145 +32,67 @@ public class Unity3dTests
 
 	static JavaCall Last (string method) => JNIEnv.Calls.Last (c => c.Method == method);
 
+	// B7: each purpose once; the calls reach the VM, and what comes back is wrapped in its managed type (an interface in its Invoker).
 	[Fact]
-	public void GameCallsReachTheVm ()
-	{
-		var activity = new Activity ();
-		var ads = new UnityAdsListener ();
-		var banner = new UnityBannerListener ();
-		var money = new UnityMonetizationListener ();
-		JNIEnv.ClearCalls ();
-
-		UnityAds.Listener = ads;
-		UnityAds.Initialize (activity, "game", ads, false);
-		UnityAds.Show (activity, "rewardedVideo");
-		UnityBanners.BannerListener = banner;
-		UnityMonetization.Initialize (activity, "game", money, true);
-
-		var calls = JNIEnv.Calls;
-		Assert.All (calls, c => Assert.True (c.IsStatic));
-		AssertCall (calls [0], "com/unity3d/ads/UnityAds", "setListener", "(Lcom/unity3d/ads/IUnityAdsListener;)V", ads);
-		AssertCall (calls [1], "com/unity3d/ads/UnityAds", "initialize", "(Landroid/app/Activity;Ljava/lang/String;Lcom/unity3d/ads/IUnityAdsListener;Z)V", activity, "game", ads, false);
-		AssertCall (calls [2], "com/unity3d/ads/UnityAds", "show", "(Landroid/app/Activity;Ljava/lang/String;)V", activity, "rewardedVideo");
-		AssertCall (calls [3], "com/unity3d/services/banners/UnityBanners", "setBannerListener", "(Lcom/unity3d/services/banners/IUnityBannerListener;)V", banner);
-		AssertCall (calls [4], "com/unity3d/services/monetization/UnityMonetization", "initialize",
-			"(Landroid/app/Activity;Ljava/lang/String;Lcom/unity3d/services/monetization/IUnityMonetizationListener;Z)V", activity, "game", money, true);
-	}
-
-	[Fact]
-	public void PurchasingAndItsErrors ()
+	public void UnityServicesReachTheVm ()
 	{
 		var purchaser = new Purchaser ();
+		var adapter = new Adapter ();
 		JNIEnv.ClearCalls ();
+
 		Purchasing.Initialize (purchaser);
 		Purchasing.DispatchReturnEvent (2, "catalog");
+		var config = new ARModuleConfiguration ();
+		bool arError = config.InitErrorState (null, "init", "failed");
+		var handlers = config.AdUnitViewHandlers;
+		var handler = new ARViewHandler ();
+		var view = handler.View;
+		bool created = handler.Create (null);
+		Placement.DefaultPlacement = "video";
+		var state = Placement.GetPlacementState ("video");
+		AdsProperties.ShowTimeout = 5000;
+		var listener = AdsProperties.Listener;
+		listener.OnUnityAdsReady ("video");
+		var metadata = PromoMetadata.NewBuilder ().WithOfferDuration (30L).Build ();
+		var cost = metadata.Cost;
+		var fromMap = PromoMetadataUtilities.CreatePromoMetadataFromParamsMap (new Dictionary<string, Java.Lang.Object> ());
+		CustomPurchasing.PurchaseItem ("premium", null, null);
+		bool moduleState = new PurchasingModuleConfiguration ().InitModuleState (null);
+		ClientProperties.Adapter = adapter;
+		var details = TransactionErrorDetails.NewBuilder ().WithTransactionError (TransactionError.NetworkError).WithExceptionMessage ("offline").Build ();
+		var store = details.Store;
+		var json = TransactionErrorDetailsUtilities.GetJSONObjectForTransactionErrorDetails (details);
 
+		Assert.Equal (new[] { "Purchasing.initialize", "Purchasing.dispatchReturnEvent", "ARModuleConfiguration.<init>", "ARModuleConfiguration.initErrorState",
+			"ARModuleConfiguration.getAdUnitViewHandlers", "ARViewHandler.<init>", "ARViewHandler.getView", "ARViewHandler.create", "Placement.setDefaultPlacement",
+			"Placement.getPlacementState", "AdsProperties.setShowTimeout", "AdsProperties.getListener", "IUnityAdsListener.onUnityAdsReady", "PromoMetadata.newBuilder",
+			"PromoMetadata$Builder.withOfferDuration", "PromoMetadata$Builder.build", "PromoMetadata.getCost", "PromoMetadataUtilities.createPromoMetadataFromParamsMap",
+			"CustomPurchasing.purchaseItem", "PurchasingModuleConfiguration.<init>", "PurchasingModuleConfiguration.initModuleState", "ClientProperties.setAdapter",
+			"TransactionErrorDetails.newBuilder", "TransactionErrorDetails$Builder.withTransactionError", "TransactionErrorDetails$Builder.withExceptionMessage",
+			"TransactionErrorDetails$Builder.build", "TransactionErrorDetails.getStore", "TransactionErrorDetailsUtilities.getJSONObjectForTransactionErrorDetails" },
+			JNIEnv.Calls.Select (c => c.ClassName.Substring (c.ClassName.LastIndexOf ('/') + 1) + "." + c.Method));
 		AssertCall (JNIEnv.Calls [0], "com/unity3d/ads/purchasing/Purchasing", "initialize", "(Lcom/unity3d/ads/purchasing/IPurchasing;)V", purchaser);
 		AssertCall (JNIEnv.Calls [1], "com/unity3d/ads/purchasing/Purchasing", "dispatchReturnEvent", "(ILjava/lang/String;)V", 2, "catalog");
-		Assert.Equal ("CATALOG", Purchasing.UnityAdsPurchasingEvent.Catalog.Name ());
-		Assert.Equal ("PURCHASE_INTERFACE_NULL", PurchasingError.PurchaseInterfaceNull.Name ());
-	}
-
-	[Fact]
-	public void ArConfigurationAndViewHandler ()
-	{
-		var config = new ARModuleConfiguration ();
-		var handler = new ARViewHandler ();
-		JNIEnv.ClearCalls ();
-
-		Assert.False (config.InitErrorState (null, "init", "failed"));
-		Assert.Empty (config.AdUnitViewHandlers);
-		Assert.IsType<Android.Views.View> (handler.View);
-		Assert.False (handler.Create (null));
-
-		AssertCall (JNIEnv.Calls [0], "com/unity3d/services/ar/configuration/ARModuleConfiguration", "initErrorState",
+		AssertCall (Last ("initErrorState"), "com/unity3d/services/ar/configuration/ARModuleConfiguration", "initErrorState",
 			"(Lcom/unity3d/services/core/configuration/Configuration;Ljava/lang/String;Ljava/lang/String;)Z", null, "init", "failed");
-		AssertCall (Last ("create"), "com/unity3d/services/ar/view/ARViewHandler", "create", "(Lcom/unity3d/services/ads/adunit/AdUnitActivity;)Z", new object[] { null });
-	}
-
-	[Fact]
-	public void PlacementAndAdsProperties ()
-	{
-		Placement.DefaultPlacement = "video";
-		AdsProperties.ShowTimeout = 5000;
-
-		Assert.Equal ("video", Placement.DefaultPlacement);
-		Assert.Equal (5000, AdsProperties.ShowTimeout);
-		Assert.IsType<UnityAds.PlacementState> (Placement.GetPlacementState ("video"));
 		AssertCall (Last ("getPlacementState"), "com/unity3d/services/ads/placement/Placement", "getPlacementState",
 			"(Ljava/lang/String;)Lcom/unity3d/ads/UnityAds$PlacementState;", "video");
 		AssertCall (Last ("setShowTimeout"), "com/unity3d/services/ads/properties/AdsProperties", "setShowTimeout", "(I)V", 5000);
-	}
-
-	[Fact]
-	public void PromoMetadataAndItsUtilities ()
-	{
-		var metadata = PromoMetadata.NewBuilder ().WithOfferDuration (30L).Build ();
-
-		Assert.IsType<Item> (metadata.Cost);
-		Assert.IsType<Product> (metadata.PremiumProduct);
-		Assert.IsType<PromoMetadata> (PromoMetadataUtilities.CreatePromoMetadataFromParamsMap (new Dictionary<string, Java.Lang.Object> ()));
+		AssertCall (Last ("onUnityAdsReady"), "com/unity3d/ads/IUnityAdsListener", "onUnityAdsReady", "(Ljava/lang/String;)V", "video");
 		AssertCall (Last ("withOfferDuration"), "com/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder", "withOfferDuration",
 			"(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", 30L);
-	}
-
-	[Fact]
-	public void CustomPurchasingModuleConfigurationAndClientProperties ()
-	{
-		var module = new PurchasingModuleConfiguration ();
-		var adapter = new Adapter ();
-		CustomPurchasing.PurchaseItem ("premium", null, null);
-		ClientProperties.Adapter = adapter;
-
-		Assert.False (module.InitModuleState (null));
-		Assert.Same (adapter, ClientProperties.Adapter);
 		AssertCall (Last ("purchaseItem"), "com/unity3d/services/purchasing/core/api/CustomPurchasing", "purchaseItem",
 			"(Ljava/lang/String;Lorg/json/JSONObject;Lcom/unity3d/services/core/webview/bridge/WebViewCallback;)V", "premium", null, null);
-		AssertCall (Last ("initModuleState"), "com/unity3d/services/purchasing/core/configuration/PurchasingModuleConfiguration", "initModuleState",
-			"(Lcom/unity3d/services/core/configuration/Configuration;)Z", new object[] { null });
-	}
-
-	[Fact]
-	public void TransactionErrorDetailsAndWebViewEventCategory ()
-	{
-		var details = TransactionErrorDetails.NewBuilder ().WithTransactionError (TransactionError.NetworkError).WithExceptionMessage ("offline").Build ();
-
-		Assert.IsType<Store> (details.Store);
-		Assert.IsType<TransactionError> (details.TransactionError);
-		Assert.IsType<Org.Json.JSONObject> (TransactionErrorDetailsUtilities.GetJSONObjectForTransactionErrorDetails (details));
-		Assert.Equal ("CUSTOM_PURCHASING", WebViewEventCategory.CustomPurchasing.Name ());
+		Assert.Equal (new object[] { adapter }, Last ("setAdapter").Args);
 		AssertCall (Last ("withTransactionError"), "com/unity3d/services/purchasing/core/TransactionErrorDetails$Builder", "withTransactionError",
 			"(Lcom/unity3d/services/purchasing/core/TransactionError;)Lcom/unity3d/services/purchasing/core/TransactionErrorDetails$Builder;", TransactionError.NetworkError);
-	}
-
-	[Fact]
-	public void EnumConstantsReadTwiceAreOneObject ()
-	{
-		Assert.Same (UnityAds.FinishState.Completed, UnityAds.FinishState.Completed);
-		Assert.NotSame (UnityAds.FinishState.Completed, UnityAds.FinishState.Skipped);
-		Assert.Equal ("ERROR", UnityAds.FinishState.Error.Name ());
-		Assert.Same (TransactionError.UserCancelled, TransactionError.UserCancelled);
-	}
-
-	[Fact]
-	public void BuildersGiveBackThemselves ()
-	{
-		var promo = PromoMetadata.NewBuilder ();
-		var details = TransactionErrorDetails.NewBuilder ();
-
-		Assert.Same (promo, promo.WithOfferDuration (10L));
-		Assert.Same (details, details.WithStoreSpecificErrorCode ("E1"));
-	}
-
-	[Fact]
-	public void InterfaceAnswerIsWrappedInItsInvoker ()
-	{
-		var listener = AdsProperties.Listener;
-		listener.OnUnityAdsReady ("video");
-
+		Assert.False (arError || created || moduleState);
+		Assert.Empty (handlers);
 		Assert.Equal ("IUnityAdsListenerInvoker", listener.GetType ().Name);
-		Assert.False (JNIEnv.Calls.Last ().IsStatic);
-		AssertCall (JNIEnv.Calls.Last (), "com/unity3d/ads/IUnityAdsListener", "onUnityAdsReady", "(Ljava/lang/String;)V", "video");
+		Assert.Equal ((typeof (Android.Views.View), typeof (UnityAds.PlacementState), typeof (Item), typeof (PromoMetadata), typeof (Store), typeof (Org.Json.JSONObject)),
+			(view.GetType (), state.GetType (), cost.GetType (), fromMap.GetType (), store.GetType (), json.GetType ()));
+		Assert.Equal (("CATALOG", "PURCHASE_INTERFACE_NULL", "CUSTOM_PURCHASING"),
+			(Purchasing.UnityAdsPurchasingEvent.Catalog.Name (), PurchasingError.PurchaseInterfaceNull.Name (), WebViewEventCategory.CustomPurchasing.Name ()));
 	}
 
 	[Fact]

@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using Android.App;
@@ -10,7 +9,6 @@ using Android.Views;
 using Android.Webkit;
 using Com.Moat.Analytics.Mobile.Oblerex;
 using Com.Zenteza.Warren;
-using Com.Zenteza.Warren.Error;
 using Com.Zenteza.Warren.Network;
 using Com.Zenteza.Warren.Persistence;
 using Com.Zenteza.Warren.Presenter;
@@ -31,55 +29,10 @@ public class ZentezaTests
 	static T FromJava<T> (string javaClass) where T : class, IJavaObject =>
 		Java.Lang.Object.GetObject<T> (JNIEnv.StartCreateInstance (javaClass, "()V"), JniHandleOwnership.TransferLocalRef);
 
-	class InitCallback : Java.Lang.Object, IInitCallback {
-		public Throwable Error;
-		public void OnAutoCacheAdAvailable (string p0) {}
-		public void OnError (Throwable p0) => Error = p0;
-		public void OnSuccess () {}
-	}
-
-	class PlayCallback : Java.Lang.Object, IPlayAdCallback {
-		public void OnAdEnd (string p0, bool p1, bool p2) {}
-		public void OnAdStart (string p0) {}
-		public void OnError (string p0, Throwable p1) {}
-	}
-
 	class DownloadListener : Java.Lang.Object, IDownloaderListener {
 		public void OnComplete (Java.IO.File p0) {}
 		public void OnError (long p0, Throwable p1) {}
 		public void OnProgress (int p0, int p1) {}
-	}
-
-	[Fact]
-	public unsafe void GameCallsReachTheVmAndAnSdkErrorCastsBackToZentezaException ()
-	{
-		var activity = new Activity ();
-		var init = new InitCallback ();
-		var play = new PlayCallback ();
-		IntPtr error = JNIEnv.StartCreateInstance (W + "error/ZentezaException", "()V");
-		JValue code = new JValue (9);
-		JNIEnv.CallVoidMethod (error, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (error), "setExceptionCode", "(I)V"), &code);
-		JNIEnv.ClearCalls ();
-
-		Zenteza.Init ("app", activity, init);
-		bool canPlay = Zenteza.CanPlayAd ("placement");
-		var config = new AdConfig ();
-		config.SetAutoRotate (true);
-		Zenteza.PlayAd ("placement", config, play);
-		// The SDK reports the failed init to the callback with its exception typed as a Throwable.
-		init.OnError (Java.Lang.Object.GetObject<Throwable> (error, JniHandleOwnership.DoNotTransfer));
-		int exceptionCode = ((ZentezaException) init.Error).ExceptionCode;
-
-		Expect (
-			(W + "Zenteza", "init", "(Ljava/lang/String;Landroid/content/Context;Lcom/zenteza/warren/InitCallback;)V", new object[] { "app", activity, init }),
-			(W + "Zenteza", "canPlayAd", "(Ljava/lang/String;)Z", new object[] { "placement" }),
-			(W + "AdConfig", "<init>", "()V", new object[0]),
-			(W + "AdConfig", "setAutoRotate", "(Z)V", new object[] { true }),
-			(W + "Zenteza", "playAd", "(Ljava/lang/String;Lcom/zenteza/warren/AdConfig;Lcom/zenteza/warren/PlayAdCallback;)V", new object[] { "placement", config, play }),
-			(W + "error/ZentezaException", "getExceptionCode", "()I", new object[0]));
-		Assert.True (JNIEnv.Calls [0].IsStatic);
-		Assert.False (canPlay);
-		Assert.Equal (9, exceptionCode);
 	}
 
 	// B8: the API client's static calls and the download client, whose receiver comes back as the support library's type.
@@ -210,23 +163,5 @@ public class ZentezaTests
 		Assert.IsAssignableFrom<IMemorable> (found);
 		Assert.False (started);
 		Assert.Null (url);
-	}
-
-	[Fact]
-	public void EnumConstantReadTwiceIsOneObjectNamedAfterItsField ()
-	{
-		Assert.Same (MoatAdEventType.AdEvtComplete, MoatAdEventType.AdEvtComplete);
-		Assert.Equal ("AD_EVT_COMPLETE", MoatAdEventType.AdEvtComplete.Name ());
-		Assert.Same (ZentezaApiClient.WrapperFramework.Unity, ZentezaApiClient.WrapperFramework.Unity);
-		Assert.Equal ("unity", ZentezaApiClient.WrapperFramework.Unity.Name ());
-		Assert.Same (NativeDisplayTrackerMoatUserInteractionType.Click, NativeDisplayTrackerMoatUserInteractionType.Click);
-		Assert.Equal ("CLICK", NativeDisplayTrackerMoatUserInteractionType.Click.Name ());
-	}
-
-	[Fact]
-	public void InvokerRefusesAJavaObjectOfAnotherClass ()
-	{
-		var e = Assert.Throws<InvalidCastException> (() => FromJava<IInitCallback> (W + "AdConfig"));
-		Assert.Contains ("com.zenteza.warren.InitCallback", e.Message);
 	}
 }

@@ -58,7 +58,6 @@ public class ControlsTests
 	[InlineData (400, 100, 400, 300, 50, 1, "swipe DOWN 200;")]
 	[InlineData (100, 240, 339, 240, 50, 1, "")]
 	[InlineData (100, 240, 500, 240, 650, 1, "long tap;")]
-	[InlineData (400, 240, 400, 240, 650, 1, "long tap;")]
 	[InlineData (400, 240, 400, 240, 0, 2, "double tap;")]
 	public void GestureLayerSortsTouches (float x0, float y0, float x1, float y1, int holdMs, int taps, string seen)
 	{

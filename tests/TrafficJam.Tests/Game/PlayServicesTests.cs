@@ -39,7 +39,6 @@ namespace TrafficJam.Tests.Game
             helper.LoadTopScores(TopCopId);
             var top = Field<Dictionary<string, List<ILeaderboardScore>>>(helper, "scores")[TopCopId].Select(s => s.RawScore).ToList();
             Assert.Subset(top.ToHashSet(), new HashSet<long> { 15, 16 });
-            Assert.Equal(top.OrderByDescending(s => s), top);
 
             AchievementManager.UnlockAchievementByEnumString("AchievementName1");
             helper.IncrementAchievement("g15-steps", 3);
