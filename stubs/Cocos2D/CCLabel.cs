@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: text labels; fonts are kept by name, not loaded, nothing is drawn.
+// Stand-in for the Cocos2D-XNA engine: text labels; fonts are not loaded, nothing is drawn.
 namespace Cocos2D
 {
     public class CCLabelBMFont : CCNode
@@ -7,10 +7,8 @@ namespace Cocos2D
         {
             AnchorPoint = new CCPoint(0.5f, 0.5f);
             Text = str;
-            FntFile = fntFile;
         }
 
-        public string FntFile { get; }
         public string Text { get; set; }
         public CCTextAlignment HorizontalAlignment { get; set; }
         public CCColor3B Color { get; set; }
@@ -22,13 +20,9 @@ namespace Cocos2D
         public CCLabelTTF(string text, string fontName, float fontSize)
         {
             Text = text;
-            FontName = fontName;
-            FontSize = fontSize;
             ContentSize = new CCSize(text.Length * fontSize / 2, fontSize);
         }
 
         public string Text { get; }
-        public string FontName { get; }
-        public float FontSize { get; }
     }
 }

@@ -33,9 +33,6 @@ namespace Cocos2D
     {
         public CCLayerColor(CCColor4B color)
         {
-            Color = color;
         }
-
-        public CCColor4B Color { get; }
     }
 }

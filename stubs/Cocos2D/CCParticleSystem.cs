@@ -3,17 +3,12 @@ namespace Cocos2D
 {
     public class CCParticleSystem : CCNode
     {
-        public string PlistFile { get; private set; }
         public CCTexture2D Texture { get; set; }
         public float StartSize { get; set; }
         public bool BlendAdditive { get; set; }
 
-        /// <summary>Keeps the name; the plist is not read.</summary>
-        public bool InitWithFile(string plistFile)
-        {
-            PlistFile = plistFile;
-            return true;
-        }
+        /// <summary>The plist is not read.</summary>
+        public bool InitWithFile(string plistFile) => true;
     }
 
     public class CCParticleSystemQuad : CCParticleSystem

@@ -20,10 +20,6 @@ namespace Android.App {
 		public bool IsFinishing { get; private set; }
 
 		protected virtual void OnCreate (Bundle savedInstanceState) {}
-		protected virtual void OnStart () {}
-		protected virtual void OnResume () {}
-		protected virtual void OnPause () {}
-		protected virtual void OnStop () {}
 		protected virtual void OnDestroy () {}
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) {}
 
@@ -47,7 +43,6 @@ namespace Android.App {
 
 	public enum Result {
 		Canceled = 0,
-		FirstUser = 1,
 		Ok = -1,
 	}
 

@@ -17,11 +17,6 @@ namespace Android.Content {
 		public virtual void StartActivity (Intent intent) => Console.WriteLine ("startActivity: " + intent.Describe ());
 	}
 
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	internal sealed class ContextInvoker : Context {
-		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
-
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextWrapper : Context {
 		protected ContextWrapper () {}
@@ -43,8 +38,7 @@ namespace Android.Content {
 	}
 
 	public partial class DialogClickEventArgs : EventArgs {
-		public DialogClickEventArgs (int which) { Which = which; }
-		public int Which { get; }
+		public DialogClickEventArgs (int which) {}
 	}
 
 	[Register ("android/content/DialogInterface$OnClickListener", "", "")]
@@ -55,14 +49,10 @@ namespace Android.Content {
 namespace Android.Content.PM {
 	public enum ScreenOrientation {
 		Landscape = 0,
-		Portrait = 1,
 	}
 
 	public enum LaunchMode {
-		Multiple = 0,
-		SingleTop = 1,
 		SingleTask = 2,
-		SingleInstance = 3,
 	}
 
 	[Flags]

@@ -9,19 +9,6 @@ namespace Android.Graphics {
 	}
 
 	public partial struct Color {
-		public Color (byte r, byte g, byte b, byte a)
-		{
-			R = r;
-			G = g;
-			B = b;
-			A = a;
-		}
-
-		public byte R { get; }
-		public byte G { get; }
-		public byte B { get; }
-		public byte A { get; }
-
-		public static Color White => new Color (255, 255, 255, 255);
+		public static Color White => default;
 	}
 }

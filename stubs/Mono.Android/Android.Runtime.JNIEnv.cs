@@ -85,27 +85,9 @@ namespace Android.Runtime {
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) JavaVM.Invoke (jobject, jmethod, null);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) JavaVM.Invoke (jobject, jmethod, parms);
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) JavaVM.Invoke (jobject, jmethod, parms);
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => (int) JavaVM.Invoke (jclass, jmethod, null);
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) JavaVM.Invoke (jclass, jmethod, parms);
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) JavaVM.Invoke (jobject, jmethod, parms);
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) JavaVM.Invoke (jobject, jmethod, parms);
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => (long) JavaVM.Invoke (jclass, jmethod, null);
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) JavaVM.Invoke (jclass, jmethod, parms);
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) JavaVM.Invoke (jobject, jmethod, parms);
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (float) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) JavaVM.Invoke (jobject, jmethod, parms);
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => (float) JavaVM.Invoke (jclass, jmethod, null);
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) JavaVM.Invoke (jclass, jmethod, parms);
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) JavaVM.Invoke (jobject, jmethod, parms);
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (double) JavaVM.Invoke (jobject, jmethod, null);
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (double) JavaVM.Invoke (jobject, jmethod, parms);
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) => (double) JavaVM.Invoke (jclass, jmethod, null);
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (double) JavaVM.Invoke (jclass, jmethod, parms);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) JavaVM.Invoke (jobject, jmethod, null);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) JavaVM.Invoke (jobject, jmethod, parms);
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (IntPtr) JavaVM.Invoke (jobject, jmethod, null);
@@ -115,15 +97,8 @@ namespace Android.Runtime {
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => (IntPtr) JavaVM.GetField (jclass, jfieldID);
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => (bool) JavaVM.GetField (jclass, jfieldID);
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => (int) JavaVM.GetField (jclass, jfieldID);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => JavaVM.SetField (jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => JavaVM.SetField (jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (jclass, jfieldID, val);
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) JavaVM.GetField (jobject, jfieldID);
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) JavaVM.GetField (jobject, jfieldID);
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) JavaVM.GetField (jobject, jfieldID);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (jobject, jfieldID, val);
 
 		public static IntPtr NewString (string text) => JavaVM.NewString (text);

@@ -1,6 +1,7 @@
 // Stand-in for the Java VM behind JNIEnv: a handle table of Java objects that answers calls generically and records them.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -253,9 +254,17 @@ namespace Android.Runtime {
 
 		static void Scan ()
 		{
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+			var pending = new Stack<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
+			while (pending.Count > 0) {
+				var asm = pending.Pop ();
 				if (!scanned.Add (asm) || (asm != typeof (JavaVM).Assembly && !asm.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
 					continue;
+				foreach (var name in asm.GetReferencedAssemblies ()) {
+					try {
+						pending.Push (Assembly.Load (name));
+					} catch (IOException) {
+					}
+				}
 				Type[] types;
 				try {
 					types = asm.GetTypes ();
@@ -322,7 +331,7 @@ namespace Android.Runtime {
 		static Type Invoker (Type type)
 		{
 			var connector = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
-			var name = string.IsNullOrEmpty (connector) ? type.FullName + "Invoker" : connector.Split (',') [0].Trim ();
+			var name = string.IsNullOrEmpty (connector) ? type.FullName + "Invoker" : connector.Split (',') [0].Trim ().Replace ('/', '+');
 			return type.Assembly.GetType (name) ?? throw new NotSupportedException ("No invoker type for " + type.FullName);
 		}
 	}

@@ -15,29 +15,13 @@ namespace Android.Views {
 		public View (Context context) {}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public int PaddingLeft { get; private set; }
-		public int PaddingTop { get; private set; }
-		public int PaddingRight { get; private set; }
-		public int PaddingBottom { get; private set; }
-
-		public virtual void SetPadding (int left, int top, int right, int bottom)
-		{
-			PaddingLeft = left;
-			PaddingTop = top;
-			PaddingRight = right;
-			PaddingBottom = bottom;
-		}
+		public virtual void SetPadding (int left, int top, int right, int bottom) {}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract partial class ViewGroup : View {
 		protected ViewGroup (Context context) : base (context) {}
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
-	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	internal sealed class ViewGroupInvoker : ViewGroup {
-		public ViewGroupInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	[Register ("android/view/SurfaceView", DoNotGenerateAcw = true)]
@@ -48,11 +32,7 @@ namespace Android.Views {
 
 	[Flags]
 	public enum GravityFlags {
-		NoGravity = 0,
 		CenterHorizontal = 1,
-		Left = 3,
-		Right = 5,
-		CenterVertical = 16,
 		Center = 17,
 		Top = 48,
 		Bottom = 80,

@@ -38,9 +38,7 @@ namespace Android.Widget {
 		public string Text { get; set; }
 		public GravityFlags Gravity { get; set; }
 		public float TextSize { get; set; }
-		public Color TextColor { get; private set; }
-
-		public void SetTextColor (Color color) => TextColor = color;
+		public void SetTextColor (Color color) {}
 	}
 
 	public enum ToastLength {
@@ -55,10 +53,8 @@ namespace Android.Widget {
 		public Toast (Context context) {}
 		protected Toast (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public ToastLength Duration { get; set; }
-
 		public static Toast MakeText (Context context, string text, ToastLength duration) =>
-			new Toast (context) { text = text, Duration = duration };
+			new Toast (context) { text = text };
 
 		public virtual void Show () => Console.WriteLine ("toast: " + text);
 	}

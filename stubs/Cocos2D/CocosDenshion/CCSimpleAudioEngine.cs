@@ -15,10 +15,6 @@ namespace CocosDenshion
             get { return playedEffects; }
         }
 
-        public void PreloadEffect(string pszFilePath)
-        {
-        }
-
         /// <summary>Returns the effect's id.</summary>
         public int PlayEffect(string pszFilePath)
         {

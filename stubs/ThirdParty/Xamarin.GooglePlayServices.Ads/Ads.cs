@@ -1,6 +1,5 @@
 // Stand-in for Google Play services Ads (Android.Gms.Ads): ads load when asked and showing one prints it.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
 
@@ -53,25 +52,15 @@ namespace Android.Gms.Ads
 
     public class AdRequest : Java.Lang.Object
     {
-        readonly Dictionary<string, Bundle> extras;
-
-        AdRequest(Dictionary<string, Bundle> extras) { this.extras = extras; }
-
-        public Bundle GetNetworkExtrasBundle(Java.Lang.Class adapterClass) => extras.GetValueOrDefault(adapterClass.Name);
+        AdRequest() {}
 
         public class Builder : Java.Lang.Object
         {
-            readonly Dictionary<string, Bundle> extras = new Dictionary<string, Bundle>();
-
-            public Builder AddNetworkExtrasBundle(Java.Lang.Class adapterClass, Bundle networkExtras)
-            {
-                extras[adapterClass.Name] = networkExtras;
-                return this;
-            }
+            public Builder AddNetworkExtrasBundle(Java.Lang.Class adapterClass, Bundle networkExtras) => this;
 
             public Builder AddTestDevice(string deviceId) => this;
 
-            public AdRequest Build() => new AdRequest(extras);
+            public AdRequest Build() => new AdRequest();
         }
     }
 
