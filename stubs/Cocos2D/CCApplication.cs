@@ -1,4 +1,5 @@
-// Stand-in for the Cocos2D-XNA engine: CCApplication, the game component that feeds touches to the director and ticks it.
+// Stand-in for the Cocos2D-XNA engine: CCApplication, the game component that feeds touches to the director, ticks it and draws the running scene's images.
+using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
@@ -15,6 +16,7 @@ namespace Cocos2D
 
         readonly Dictionary<int, CCTouch> touchMap = new Dictionary<int, CCTouch>();
         List<CCTouch> began, moved, ended;
+        SpriteBatch batch;
 
         protected CCApplication(Game game, IGraphicsDeviceService service) : base(game)
         {
@@ -42,6 +44,49 @@ namespace Cocos2D
         {
             ProcessTouch();
             CCDirector.SharedDirector.MainLoop(gameTime);
+        }
+
+        /// <summary>Clears the window, then draws the running scene's images in the children's z order, in design units scaled to the window.</summary>
+        public override void Draw(GameTime gameTime)
+        {
+            GraphicsDevice.Clear(Color.Black);
+            var scene = CCDirector.SharedDirector.RunningScene;
+            if (scene == null)
+            {
+                return;
+            }
+            var size = CCDirector.SharedDirector.WinSize;
+            var window = Game.Window.ClientBounds;
+            batch ??= new SpriteBatch(GraphicsDevice);
+            batch.Begin(transformMatrix: Matrix.CreateScale(window.Width / size.Width, window.Height / size.Height, 1));
+            DrawNode(scene, new CCAffineTransform { A = 1, D = 1 }, size.Height);
+            batch.End();
+        }
+
+        /// <summary>Draws the node's image (a particle system's texture centred on its position) by its world transform, then its children's.</summary>
+        void DrawNode(CCNode node, CCAffineTransform parent, float height)
+        {
+            var t = node.NodeToParentTransform().Then(parent);
+            var image = node switch
+            {
+                CCSprite sprite => sprite.Texture,
+                CCMenuItemImage item => item.NormalImage,
+                CCProgressTimer timer => timer.Texture,
+                CCParticleSystem particles => particles.Texture,
+                _ => null
+            };
+            var texture = image?.Texture(GraphicsDevice);
+            if (texture != null)
+            {
+                // The node's origin is the image's bottom-left corner (its centre for particles); view y runs down.
+                var origin = node is CCParticleSystem ? new Vector2(texture.Width / 2f, texture.Height / 2f) : new Vector2(0, texture.Height);
+                batch.Draw(texture, new Vector2(t.Tx, height - t.Ty), null, Color.White, (float)Math.Atan2(-t.B, t.A), origin,
+                    (float)Math.Sqrt(t.A * t.A + t.B * t.B), SpriteEffects.None, 0);
+            }
+            foreach (var child in node.Children)
+            {
+                DrawNode(child, t, height);
+            }
         }
 
         /// <summary>Touch panel positions (in its display size) and, with EnableMouseTouchPoint, the left mouse button (in window pixels) become view coordinates in design units.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: CCDrawManager keeps the game and the design size (it draws nothing).
+// Stand-in for the Cocos2D-XNA engine: CCDrawManager keeps the game and the design size (CCApplication draws).
 using Microsoft.Xna.Framework;
 
 namespace Cocos2D

@@ -28,10 +28,14 @@ namespace Cocos2D
 
     public class CCMenuItemImage : CCMenuItemSprite
     {
+        /// <summary>The image drawn (the selected image is never shown).</summary>
+        internal CCTexture2D NormalImage { get; }
+
         /// <summary>Both images are loaded (a missing one throws); the item takes the normal image's size.</summary>
         public CCMenuItemImage(string normalImage, string selectedImage, Action<CCMenuItem> selector) : base(selector)
         {
-            ContentSize = CCTextureCache.SharedTextureCache.AddImage(normalImage).ContentSize;
+            NormalImage = CCTextureCache.SharedTextureCache.AddImage(normalImage);
+            ContentSize = NormalImage.ContentSize;
             CCTextureCache.SharedTextureCache.AddImage(selectedImage);
         }
     }

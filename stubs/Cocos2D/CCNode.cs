@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: CCNode, the scene-graph node with its own timers and actions (draws nothing).
+// Stand-in for the Cocos2D-XNA engine: CCNode, the scene-graph node with its own timers and actions (CCApplication draws the scene's images, not Draw).
 using System;
 using System.Collections.Generic;
 

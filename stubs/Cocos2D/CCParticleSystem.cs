@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: particle systems keep their settings and emit nothing.
+// Stand-in for the Cocos2D-XNA engine: particle systems keep their settings and emit nothing (CCApplication draws the texture once, at the position).
 namespace Cocos2D
 {
     public class CCParticleSystem : CCNode

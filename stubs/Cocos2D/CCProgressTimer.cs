@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: CCProgressTimer and CCProgressTo (settings and progress only, nothing drawn).
+// Stand-in for the Cocos2D-XNA engine: CCProgressTimer and CCProgressTo (settings and progress; its whole image is drawn).
 using System;
 
 namespace Cocos2D
@@ -16,8 +16,11 @@ namespace Cocos2D
         public CCProgressTimer(string fileName)
         {
             AnchorPoint = new CCPoint(0.5f, 0.5f);
-            ContentSize = CCTextureCache.SharedTextureCache.AddImage(fileName).ContentSize;
+            Texture = CCTextureCache.SharedTextureCache.AddImage(fileName);
+            ContentSize = Texture.ContentSize;
         }
+
+        internal CCTexture2D Texture { get; }
 
         public CCProgressTimerType Type { get; set; }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Cocos2D-XNA engine: CCSprite, sized from its image (nothing drawn).
+// Stand-in for the Cocos2D-XNA engine: CCSprite, sized from its image, which CCApplication draws.
 namespace Cocos2D
 {
     public class CCSprite : CCNode
@@ -15,9 +15,13 @@ namespace Cocos2D
 
         public CCColor3B Color { get; set; }
 
+        /// <summary>The image given to InitWithFile (none for a label).</summary>
+        internal CCTexture2D Texture { get; private set; }
+
         public bool InitWithFile(string fileName)
         {
-            ContentSize = CCTextureCache.SharedTextureCache.AddImage(fileName).ContentSize;
+            Texture = CCTextureCache.SharedTextureCache.AddImage(fileName);
+            ContentSize = Texture.ContentSize;
             return true;
         }
     }

@@ -1,15 +1,29 @@
-// Stand-in for the Cocos2D-XNA engine: textures, sized from the PNG header of Content/<name>.png (no pixels, no graphics device).
+// Stand-in for the Cocos2D-XNA engine: textures, sized from the PNG header of Content/<name>.png; the pixels are loaded only to be drawn.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
 
 namespace Cocos2D
 {
     public class CCTexture2D
     {
+        string path;
+        Texture2D texture;
+
         public CCSize ContentSize { get; private set; }
+
+        /// <summary>The MonoGame texture of the same image, loaded on the device's first draw of it (null before InitWithFile).</summary>
+        internal Texture2D Texture(GraphicsDevice device)
+        {
+            if (path != null && texture?.GraphicsDevice != device)
+            {
+                texture = Texture2D.FromFile(device, path);
+            }
+            return texture;
+        }
 
         /// <summary>Reads the size of Content/<paramref name="file"/>.png (a backslash separates folders); a missing image throws.</summary>
         public bool InitWithFile(string file)
@@ -25,6 +39,7 @@ namespace Cocos2D
                 stream.ReadExactly(header);
             }
             ContentSize = new CCSize(BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16)), BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20)));
+            this.path = path;
             return true;
         }
     }
