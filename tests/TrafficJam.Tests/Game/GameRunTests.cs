@@ -59,6 +59,9 @@ static class Play
 
 	public static Activity1 Activity;
 	public static string Output;
+	// Every game stays referenced for the whole run: MonoGame's finalizer of a collected game shuts SDL down, even
+	// under a newer game's window.
+	public static readonly List<Microsoft.Xna.Framework.Game> Games = new List<Microsoft.Xna.Framework.Game> ();
 
 	// Activity1.OnCreate runs the game; Back held ends it after its first frame, which shows the game screen
 	// (or, should Back not arrive, the director's End after 30 s).
@@ -70,6 +73,7 @@ static class Play
 		using (new System.Threading.Timer (state => CCDirector.SharedDirector.End (), null, 30000, -1))
 			Output = Printed (() => typeof (Android.App.Activity).GetMethod ("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (Activity, new object [] { null }));
 		Back (false);
+		Games.Add ((Microsoft.Xna.Framework.Game) typeof (Microsoft.Xna.Framework.Game).GetProperty ("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue (null));
 		var screen = (GameScreen) CCDirector.SharedDirector.RunningScene.Children [0];
 		// The screen's layout: its background is centred on the size it was laid out for.
 		Size = new CCSize (screen.Children [0].Position.X * 2, screen.Children [0].Position.Y * 2);
@@ -281,6 +285,7 @@ public class GameRunTests
 		CCDirector.SharedDirector.End ();
 		Play.Back (false);
 		var game = new Game1 ();
+		Play.Games.Add (game);
 		var pushed = new CCScene ();
 		CCScene gameScene = null, afterPop = null;
 		bool wasPushed = false;
