@@ -103,7 +103,7 @@ namespace Traffic_Jam
         /// <summary>
         /// App ID handed to MobileAds.Initialize in CreateRewardAds.
         /// </summary>
-        public static string App_ID = "ca-app-pub-3940256099942544/5224354917";
+        public static string App_ID = "ca-app-pub-3940256099942544~3347511713";
         public static string Rw_ID = "YOUR_ADMOB_REWARDED_UNIT_ID";
         static IRewardedVideoAd rewardVid;
         static readonly Random random = new Random();
@@ -132,9 +132,10 @@ namespace Traffic_Jam
             };
             adlistener.AdClosed += () =>
             {
-                // After closing, the ad is disposed and a new one built and loaded, since each
-                // InterstitialAd here is used once; the application context is used so the
-                // activity is not held.
+                // After closing, the ad is no longer loaded: it is disposed and a new one built and
+                // loaded, since each InterstitialAd here is used once; the application context is
+                // used so the activity is not held.
+                interStitalAdvertLoaded = false;
                 InterstitialAd.Dispose(); CreateInterstitialAd(Activity1.SharedActivity.ApplicationContext);
             };
 

@@ -44,9 +44,6 @@ namespace Traffic_Jam
             {
                 Duration = duration;
                 Angle = angle;
-                // StartAngle equals the full sweep angle, so rotation runs from angle to twice
-                // angle as the action progresses.
-                StartAngle = angle;
                 revolvePoint = rotationPoint;
 
                 return true;
@@ -77,6 +74,8 @@ namespace Traffic_Jam
             // The radius comes from this start position, so the action must start after the target
             // is placed.
             startPosition = target.Position;
+            // Rotation turns on from the target's own, by the sweep angle over the action.
+            StartAngle = target.Rotation;
         }
 
 

@@ -193,7 +193,7 @@ namespace Traffic_Jam
 
         /// <summary>
         /// Puts the screen into the waiting state: GameOver is true, GameStarted is false, and the
-        /// vehicle limit goes back to 3.
+        /// vehicle limit goes back to 3 with its timer.
         /// </summary>
         private void pregame()
         {
@@ -203,6 +203,7 @@ namespace Traffic_Jam
             highScore = GameData.SharedData.HighScoreForLevel;
             carCnt = requiredNumVehicles;
             dtCnt = 0;
+            elaspsedTime = 0;
         }
 
         void GotoStore(CCMenuItem obj)

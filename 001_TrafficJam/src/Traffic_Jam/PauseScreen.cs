@@ -192,7 +192,7 @@ namespace Traffic_Jam
                 if (value == false)
                 {
                     //create a gray label
-                    CCLabelTTF label = new CCLabelTTF("Ambience on", "MarkerFelt", 18);
+                    CCLabelTTF label = new CCLabelTTF("Ambience off", "MarkerFelt", 18);
                     label.Color = new CCColor3B(Color.Gray);
 
                     menuItem = new CCMenuItemLabel(label, TurnAmbientFXOn);
@@ -201,7 +201,7 @@ namespace Traffic_Jam
                 else
                 {
                     //create a yellow label
-                    CCLabelTTF label = new CCLabelTTF("Ambience off", "MarkerFelt", 18);
+                    CCLabelTTF label = new CCLabelTTF("Ambience on", "MarkerFelt", 18);
                     label.Color = new CCColor3B(Color.Yellow);
 
                     menuItem = new CCMenuItemLabel(label, TurnAmbientFXOff);
@@ -216,13 +216,13 @@ namespace Traffic_Jam
         }
         void TurnAmbientFXOn(object sender)
         {
-            GameData.SharedData.AreAmbientFXMuted = true;
+            GameData.SharedData.AreAmbientFXMuted = false;
             IsAmbientFXMenuActive = true;
         }
 
         void TurnAmbientFXOff(object sender)
         {
-            GameData.SharedData.AreAmbientFXMuted = false;
+            GameData.SharedData.AreAmbientFXMuted = true;
             IsAmbientFXMenuActive = false;
         }
 

@@ -115,14 +115,15 @@ public class ControlsTests
 		Assert.Equal ((40f, 40f), (timer.Position.X, timer.Position.Y));
 	}
 
-	// Clockwise around (100, 100) by 90 degrees, from (110, 110) through (100 + 10 * sqrt 2, 100) to (110, 90).
+	// Clockwise around (100, 100) by 90 degrees, from (110, 110) through (100 + 10 * sqrt 2, 100) to (110, 90), turning on from
+	// the node's own rotation.
 	[Fact]
 	public void RevolveToMovesAlongTheCircle ()
 	{
-		var node = new CCNode { Position = new CCPoint (110, 110) };
+		var node = new CCNode { Position = new CCPoint (110, 110), Rotation = 30 };
 		Stage.Show (node);
 		node.RunAction (new CCRevolveTo (90, 1, new CCPoint (100, 100)));
-		foreach (var (seconds, x, y, rotation) in new[] { (0f, 110f, 110f, 90f), (0.5f, 100 + 10 * System.MathF.Sqrt (2), 100f, 135f), (0.5f, 110f, 90f, 180f) }) {
+		foreach (var (seconds, x, y, rotation) in new[] { (0f, 110f, 110f, 30f), (0.5f, 100 + 10 * System.MathF.Sqrt (2), 100f, 75f), (0.5f, 110f, 90f, 120f) }) {
 			Stage.Advance (seconds);
 			Assert.Equal (x, node.Position.X, 3);
 			Assert.Equal (y, node.Position.Y, 3);

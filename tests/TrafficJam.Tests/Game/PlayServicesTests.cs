@@ -59,7 +59,11 @@ namespace TrafficJam.Tests.Game
 
             helper.SignOut();
             Assert.Null(helper.PlayApiClient);
-            Assert.Empty(Play.Printed(() => board.ShowLeaderBoardByEnumStringValue("TopCop")));
+            Assert.Empty(Play.Printed(() =>
+            {
+                board.ShowLeaderBoardByEnumStringValue("TopCop");
+                AchievementManager.SharedAchievementManager.ShowPlayAchievement();
+            }));
         }
 
         [Fact]

@@ -268,8 +268,12 @@ namespace PRIROVEX.SynoRel
 
         public static void ShowPlayAchievements()
         {
-            Intent achievementsIntent = GamesClass.Achievements.GetAchievementsIntent(playApiClient);
-            SharedActivity.StartActivityForResult(achievementsIntent, REQUEST_ACHIEVEMENTS);
+            if (playApiClient != null)
+                if (GooglePlayHelper.playApiClient.IsConnected)
+                {
+                    Intent achievementsIntent = GamesClass.Achievements.GetAchievementsIntent(playApiClient);
+                    SharedActivity.StartActivityForResult(achievementsIntent, REQUEST_ACHIEVEMENTS);
+                }
         }
 
         internal static void UnlockPlayAchievement(string pAchievementCode)
