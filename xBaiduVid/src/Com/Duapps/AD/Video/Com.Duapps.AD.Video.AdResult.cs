@@ -85,7 +85,7 @@ namespace Com.Duapps.AD.Video {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			// A null Bundle is passed as a null Java reference.
-			__args [2] = new JValue ((IJavaObject) p2);
+			__args [2] = new JValue (p2);
 			if (GetType () != typeof (AdResult)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(ZZLandroid/os/Bundle;)V", __args), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(ZZLandroid/os/Bundle;)V", __args);

@@ -119,7 +119,7 @@ namespace Com.Duapps.AD.Video {
 			JValue* __args = stackalloc JValue [1];
 			// A null context is passed through as a null reference; how the SDK handles that is up
 			// to the SDK.
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			return JNIEnv.CallStaticBooleanMethod (class_ref, id_getConsentStatus_Landroid_content_Context_, __args);
 		}
 
@@ -135,7 +135,7 @@ namespace Com.Duapps.AD.Video {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue ((IJavaObject) p0);
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				JNIEnv.CallStaticVoidMethod (class_ref, id_init_Landroid_content_Context_Ljava_lang_String_, __args);
 			} finally {
@@ -166,9 +166,9 @@ namespace Com.Duapps.AD.Video {
 			if (id_setCallback_Lcom_duapps_ad_video_DuVideoAdSDK_Callback_ == IntPtr.Zero)
 				id_setCallback_Lcom_duapps_ad_video_DuVideoAdSDK_Callback_ = JNIEnv.GetStaticMethodID (class_ref, "setCallback", "(Lcom/duapps/ad/video/DuVideoAdSDK$Callback;)V");
 			JValue* __args = stackalloc JValue [1];
-			// The callback must be a Java-backed object; the cast gives its handle, and null
+			// The callback must be a Java-backed object; its handle is passed, and null
 			// passes a null reference.
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setCallback_Lcom_duapps_ad_video_DuVideoAdSDK_Callback_, __args);
 		}
 
@@ -178,7 +178,7 @@ namespace Com.Duapps.AD.Video {
 			if (id_setConsentStatus_Landroid_content_Context_Z == IntPtr.Zero)
 				id_setConsentStatus_Landroid_content_Context_Z = JNIEnv.GetStaticMethodID (class_ref, "setConsentStatus", "(Landroid/content/Context;Z)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setConsentStatus_Landroid_content_Context_Z, __args);
 		}
