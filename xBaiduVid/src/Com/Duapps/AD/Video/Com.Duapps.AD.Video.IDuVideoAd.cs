@@ -115,8 +115,7 @@ namespace Com.Duapps.AD.Video {
 			// The null-forgiving operator asserts a wrapper is found for the Java object; nothing
 			// here checks it.
 			global::Com.Duapps.AD.Video.IDuVideoAd __this = global::Java.Lang.Object.GetObject<global::Com.Duapps.AD.Video.IDuVideoAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsAdPlayable;
-			return __ret;
+			return __this.IsAdPlayable;
 		}
 
 		/// <summary>
