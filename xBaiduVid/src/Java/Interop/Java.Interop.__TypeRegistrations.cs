@@ -15,12 +15,12 @@ namespace Java.Interop {
 		}
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			var type = TypeManager.LookupTypeMapping (mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// An unmapped Java type yields null rather than an exception.
-			if (type == null) {
+			if (managedType == null) {
 				return null;
 			}
-			return Type.GetType (type);
+			return Type.GetType (managedType);
 		}
 	}
 }
