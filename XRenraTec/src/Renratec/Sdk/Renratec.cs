@@ -312,9 +312,7 @@ namespace Com.Renratec.Sdk {
 			if (id_setDelegate_Lcom_renratec_sdk_RenratecDelegate_ == IntPtr.Zero)
 				id_setDelegate_Lcom_renratec_sdk_RenratecDelegate_ = JNIEnv.GetStaticMethodID (class_ref, "setDelegate", "(Lcom/renratec/sdk/RenratecDelegate;)V");
 			JValue* __args = stackalloc JValue [1];
-			// The cast selects the IJavaObject overload of JValue, which passes the object's
-			// handle.
-			__args [0] = new JValue ((IJavaObject) @delegate);
+			__args [0] = new JValue (@delegate);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setDelegate_Lcom_renratec_sdk_RenratecDelegate_, __args);
 		}
 
@@ -408,7 +406,7 @@ namespace Com.Renratec.Sdk {
 			if (id_setShouldHideSystemUI_Ljava_lang_Boolean_ == IntPtr.Zero)
 				id_setShouldHideSystemUI_Ljava_lang_Boolean_ = JNIEnv.GetStaticMethodID (class_ref, "setShouldHideSystemUI", "(Ljava/lang/Boolean;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((IJavaObject) hide);
+			__args [0] = new JValue (hide);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setShouldHideSystemUI_Ljava_lang_Boolean_, __args);
 		}
 
@@ -604,7 +602,7 @@ namespace Com.Renratec.Sdk {
 				if (id_setLoggingLevel_Lcom_renratec_sdk_Libraries_CBLogging_Level_ == IntPtr.Zero)
 					id_setLoggingLevel_Lcom_renratec_sdk_Libraries_CBLogging_Level_ = JNIEnv.GetStaticMethodID (class_ref, "setLoggingLevel", "(Lcom/renratec/sdk/Libraries/CBLogging$Level;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((IJavaObject) value);
+				__args [0] = new JValue (value);
 				JNIEnv.CallStaticVoidMethod (class_ref, id_setLoggingLevel_Lcom_renratec_sdk_Libraries_CBLogging_Level_, __args);
 			}
 		}
