@@ -81,11 +81,11 @@ namespace Com.Renratec.Sdk {
 			/// </summary>
 			static IntPtr id_valueOf_I;
 			[Register("valueOf", "(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;", "")]
-			public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf(int pageType) {
+			public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf(int value) {
 				if (id_valueOf_I == IntPtr.Zero)
 					id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;");
 				JValue* __args = stackalloc JValue [1];
-				__args[0] = new JValue(pageType);
+				__args[0] = new JValue(value);
 				// The result is whatever the Java valueOf(int) returns. GetObject gives null when
 				// that is a null reference.
 				return global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent>(JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_I, __args), JniHandleOwnership.TransferLocalRef);
