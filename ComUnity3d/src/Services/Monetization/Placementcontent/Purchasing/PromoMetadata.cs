@@ -61,10 +61,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// looks the method ID up again on every call. TransferLocalRef hands the
 					// returned local reference to the wrapper, so it is released there and does
 					// not pile up.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCost), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (Handle, id_getCost), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -112,10 +112,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getCosts == IntPtr.Zero)
 					id_getCosts = JNIEnv.GetMethodID (class_ref, "getCosts", "()Ljava/util/List;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCosts), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCosts), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCosts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCosts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -153,10 +153,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getCustomInfo == IntPtr.Zero)
 					id_getCustomInfo = JNIEnv.GetMethodID (class_ref, "getCustomInfo", "()Ljava/util/Map;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCustomInfo), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCustomInfo), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomInfo", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomInfo", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -190,10 +190,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getImpressionDate == IntPtr.Zero)
 					id_getImpressionDate = JNIEnv.GetMethodID (class_ref, "getImpressionDate", "()Ljava/util/Date;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getImpressionDate), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod  (Handle, id_getImpressionDate), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImpressionDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImpressionDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -229,10 +229,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				try {
 					// The long-returning call variants must stay in step with the "J" signature.
 					// An object call here would misread the result.
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getOfferDuration);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallLongMethod (Handle, id_getOfferDuration);
 					else
-						return JNIEnv.CallNonvirtualLongMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOfferDuration", "()J"));
+						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOfferDuration", "()J"));
 				} finally {
 				}
 			}
@@ -269,10 +269,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getPayout == IntPtr.Zero)
 					id_getPayout = JNIEnv.GetMethodID (class_ref, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPayout), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (Handle, id_getPayout), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -305,10 +305,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getPayouts == IntPtr.Zero)
 					id_getPayouts = JNIEnv.GetMethodID (class_ref, "getPayouts", "()Ljava/util/List;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPayouts), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getPayouts), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayouts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayouts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -342,10 +342,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				if (id_getPremiumProduct == IntPtr.Zero)
 					id_getPremiumProduct = JNIEnv.GetMethodID (class_ref, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPremiumProduct), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallObjectMethod  (Handle, id_getPremiumProduct), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -431,7 +431,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					try {
 						// Produces a PromoMetadata from the With calls made on this builder so
 						// far.
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				} finally {
@@ -459,7 +459,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 						__args [0] = new JValue (native_p0);
 						// Returns a builder for chaining, so the next With call should be made on
 						// the returned value.
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withCosts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withCosts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -482,7 +482,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					try {
 						JValue* __args = stackalloc JValue [1];
 						__args [0] = new JValue (native_p0);
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withCustomInfo_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withCustomInfo_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -503,7 +503,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// p0 is already a Java object, so its existing handle is passed and no local
 					// reference is created or deleted.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withImpressionDate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withImpressionDate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -521,7 +521,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// The long is passed by value. The "J" in the signature must match the long
 					// parameter.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withOfferDuration_J, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withOfferDuration_J, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -540,7 +540,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					try {
 						JValue* __args = stackalloc JValue [1];
 						__args [0] = new JValue (native_p0);
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withPayouts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withPayouts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -561,7 +561,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// Like WithImpressionDate, this passes the Java object's existing handle, with
 					// no local reference to delete.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -46,7 +46,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), __id),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id);
+					JNIEnv.FinishCreateInstance (Handle, __id);
 					return;
 				}
 
@@ -57,7 +57,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
