@@ -49,7 +49,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item Cost {
 			[Register ("getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;", "GetGetCostHandler")]
 			get {
-				const string __id = "getCost.()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;";
 				if (id_getCost == IntPtr.Zero)
 					id_getCost = JNIEnv.GetMethodID (class_ref, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;");
 				try {
@@ -108,7 +107,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> Costs {
 			[Register ("getCosts", "()Ljava/util/List;", "GetGetCostsHandler")]
 			get {
-				const string __id = "getCosts.()Ljava/util/List;";
 				if (id_getCosts == IntPtr.Zero)
 					id_getCosts = JNIEnv.GetMethodID (class_ref, "getCosts", "()Ljava/util/List;");
 				try {
@@ -149,7 +147,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> CustomInfo {
 			[Register ("getCustomInfo", "()Ljava/util/Map;", "GetGetCustomInfoHandler")]
 			get {
-				const string __id = "getCustomInfo.()Ljava/util/Map;";
 				if (id_getCustomInfo == IntPtr.Zero)
 					id_getCustomInfo = JNIEnv.GetMethodID (class_ref, "getCustomInfo", "()Ljava/util/Map;");
 				try {
@@ -186,7 +183,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Java.Util.Date ImpressionDate {
 			[Register ("getImpressionDate", "()Ljava/util/Date;", "GetGetImpressionDateHandler")]
 			get {
-				const string __id = "getImpressionDate.()Ljava/util/Date;";
 				if (id_getImpressionDate == IntPtr.Zero)
 					id_getImpressionDate = JNIEnv.GetMethodID (class_ref, "getImpressionDate", "()Ljava/util/Date;");
 				try {
@@ -223,7 +219,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe long OfferDuration {
 			[Register ("getOfferDuration", "()J", "GetGetOfferDurationHandler")]
 			get {
-				const string __id = "getOfferDuration.()J";
 				if (id_getOfferDuration == IntPtr.Zero)
 					id_getOfferDuration = JNIEnv.GetMethodID (class_ref, "getOfferDuration", "()J");
 				try {
@@ -265,7 +260,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item Payout {
 			[Register ("getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;", "GetGetPayoutHandler")]
 			get {
-				const string __id = "getPayout.()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;";
 				if (id_getPayout == IntPtr.Zero)
 					id_getPayout = JNIEnv.GetMethodID (class_ref, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;");
 				try {
@@ -301,7 +295,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> Payouts {
 			[Register ("getPayouts", "()Ljava/util/List;", "GetGetPayoutsHandler")]
 			get {
-				const string __id = "getPayouts.()Ljava/util/List;";
 				if (id_getPayouts == IntPtr.Zero)
 					id_getPayouts = JNIEnv.GetMethodID (class_ref, "getPayouts", "()Ljava/util/List;");
 				try {
@@ -338,7 +331,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Purchasing.Core.Product PremiumProduct {
 			[Register ("getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;", "GetGetPremiumProductHandler")]
 			get {
-				const string __id = "getPremiumProduct.()Lcom/unity3d/services/purchasing/core/Product;";
 				if (id_getPremiumProduct == IntPtr.Zero)
 					id_getPremiumProduct = JNIEnv.GetMethodID (class_ref, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;");
 				try {
@@ -376,7 +368,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		[Register ("newBuilder", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 		public static unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder NewBuilder ()
 		{
-			const string __id = "newBuilder.()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 			try {
 				if (id_newBuilder == IntPtr.Zero)
 					id_newBuilder = JNIEnv.GetStaticMethodID (class_ref, "newBuilder", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -424,7 +415,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("build", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata Build ()
 			{
-				const string __id = "build.()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;";
 				try {
 					if (id_build == IntPtr.Zero)
 						id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;");
@@ -443,7 +433,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withCosts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithCosts (global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> p0)
 			{
-				const string __id = "withCosts.(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withCosts_Ljava_util_List_ == IntPtr.Zero)
 						id_withCosts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "withCosts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -472,7 +461,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withCustomInfo", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithCustomInfo (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p0)
 			{
-				const string __id = "withCustomInfo.(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withCustomInfo_Ljava_util_Map_ == IntPtr.Zero)
 						id_withCustomInfo_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "withCustomInfo", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -495,7 +483,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withImpressionDate", "(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithImpressionDate (global::Java.Util.Date p0)
 			{
-				const string __id = "withImpressionDate.(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withImpressionDate_Ljava_util_Date_ == IntPtr.Zero)
 						id_withImpressionDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "withImpressionDate", "(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -513,7 +500,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withOfferDuration", "(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithOfferDuration (long p0)
 			{
-				const string __id = "withOfferDuration.(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withOfferDuration_J == IntPtr.Zero)
 						id_withOfferDuration_J = JNIEnv.GetMethodID (class_ref, "withOfferDuration", "(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -531,7 +517,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withPayouts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithPayouts (global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> p0)
 			{
-				const string __id = "withPayouts.(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withPayouts_Ljava_util_List_ == IntPtr.Zero)
 						id_withPayouts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "withPayouts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -553,7 +538,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withPremiumProduct", "(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithPremiumProduct (global::Com.Unity3d.Services.Purchasing.Core.Product p0)
 			{
-				const string __id = "withPremiumProduct.(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_ == IntPtr.Zero)
 						id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_ = JNIEnv.GetMethodID (class_ref, "withPremiumProduct", "(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");

@@ -67,7 +67,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		[Register ("createPromoMetadataFromParamsMap", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;", "")]
 		public static unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata CreatePromoMetadataFromParamsMap (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p0)
 		{
-			const string __id = "createPromoMetadataFromParamsMap.(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;";
 			try {
 				if (id_createPromoMetadataFromParamsMap_Ljava_util_Map_ == IntPtr.Zero)
 					id_createPromoMetadataFromParamsMap_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "createPromoMetadataFromParamsMap", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;");
