@@ -46,7 +46,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), __id),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id);
+					JNIEnv.FinishCreateInstance (Handle, __id);
 					return;
 				}
 
@@ -57,7 +57,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
@@ -67,7 +67,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		[Register ("createPromoMetadataFromParamsMap", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;", "")]
 		public static unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata CreatePromoMetadataFromParamsMap (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p0)
 		{
-			const string __id = "createPromoMetadataFromParamsMap.(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;";
 			try {
 				if (id_createPromoMetadataFromParamsMap_Ljava_util_Map_ == IntPtr.Zero)
 					id_createPromoMetadataFromParamsMap_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "createPromoMetadataFromParamsMap", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;");

@@ -49,7 +49,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item Cost {
 			[Register ("getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;", "GetGetCostHandler")]
 			get {
-				const string __id = "getCost.()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;";
 				if (id_getCost == IntPtr.Zero)
 					id_getCost = JNIEnv.GetMethodID (class_ref, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;");
 				try {
@@ -61,10 +60,10 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// looks the method ID up again on every call. TransferLocalRef hands the
 					// returned local reference to the wrapper, so it is released there and does
 					// not pile up.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCost), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (Handle, id_getCost), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCost", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -108,14 +107,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> Costs {
 			[Register ("getCosts", "()Ljava/util/List;", "GetGetCostsHandler")]
 			get {
-				const string __id = "getCosts.()Ljava/util/List;";
 				if (id_getCosts == IntPtr.Zero)
 					id_getCosts = JNIEnv.GetMethodID (class_ref, "getCosts", "()Ljava/util/List;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCosts), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCosts), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCosts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCosts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -149,14 +147,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> CustomInfo {
 			[Register ("getCustomInfo", "()Ljava/util/Map;", "GetGetCustomInfoHandler")]
 			get {
-				const string __id = "getCustomInfo.()Ljava/util/Map;";
 				if (id_getCustomInfo == IntPtr.Zero)
 					id_getCustomInfo = JNIEnv.GetMethodID (class_ref, "getCustomInfo", "()Ljava/util/Map;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCustomInfo), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCustomInfo), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomInfo", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomInfo", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -186,14 +183,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Java.Util.Date ImpressionDate {
 			[Register ("getImpressionDate", "()Ljava/util/Date;", "GetGetImpressionDateHandler")]
 			get {
-				const string __id = "getImpressionDate.()Ljava/util/Date;";
 				if (id_getImpressionDate == IntPtr.Zero)
 					id_getImpressionDate = JNIEnv.GetMethodID (class_ref, "getImpressionDate", "()Ljava/util/Date;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getImpressionDate), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod  (Handle, id_getImpressionDate), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImpressionDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImpressionDate", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -223,16 +219,15 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe long OfferDuration {
 			[Register ("getOfferDuration", "()J", "GetGetOfferDurationHandler")]
 			get {
-				const string __id = "getOfferDuration.()J";
 				if (id_getOfferDuration == IntPtr.Zero)
 					id_getOfferDuration = JNIEnv.GetMethodID (class_ref, "getOfferDuration", "()J");
 				try {
 					// The long-returning call variants must stay in step with the "J" signature.
 					// An object call here would misread the result.
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getOfferDuration);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallLongMethod (Handle, id_getOfferDuration);
 					else
-						return JNIEnv.CallNonvirtualLongMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOfferDuration", "()J"));
+						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOfferDuration", "()J"));
 				} finally {
 				}
 			}
@@ -265,14 +260,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item Payout {
 			[Register ("getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;", "GetGetPayoutHandler")]
 			get {
-				const string __id = "getPayout.()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;";
 				if (id_getPayout == IntPtr.Zero)
 					id_getPayout = JNIEnv.GetMethodID (class_ref, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPayout), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallObjectMethod  (Handle, id_getPayout), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayout", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/Item;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -301,14 +295,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> Payouts {
 			[Register ("getPayouts", "()Ljava/util/List;", "GetGetPayoutsHandler")]
 			get {
-				const string __id = "getPayouts.()Ljava/util/List;";
 				if (id_getPayouts == IntPtr.Zero)
 					id_getPayouts = JNIEnv.GetMethodID (class_ref, "getPayouts", "()Ljava/util/List;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPayouts), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getPayouts), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayouts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPayouts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -338,14 +331,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		public virtual unsafe global::Com.Unity3d.Services.Purchasing.Core.Product PremiumProduct {
 			[Register ("getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;", "GetGetPremiumProductHandler")]
 			get {
-				const string __id = "getPremiumProduct.()Lcom/unity3d/services/purchasing/core/Product;";
 				if (id_getPremiumProduct == IntPtr.Zero)
 					id_getPremiumProduct = JNIEnv.GetMethodID (class_ref, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getPremiumProduct), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallObjectMethod  (Handle, id_getPremiumProduct), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Purchasing.Core.Product> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPremiumProduct", "()Lcom/unity3d/services/purchasing/core/Product;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -376,7 +368,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 		[Register ("newBuilder", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 		public static unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder NewBuilder ()
 		{
-			const string __id = "newBuilder.()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 			try {
 				if (id_newBuilder == IntPtr.Zero)
 					id_newBuilder = JNIEnv.GetStaticMethodID (class_ref, "newBuilder", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -424,14 +415,13 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("build", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata Build ()
 			{
-				const string __id = "build.()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;";
 				try {
 					if (id_build == IntPtr.Zero)
 						id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata;");
 					try {
 						// Produces a PromoMetadata from the With calls made on this builder so
 						// far.
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				} finally {
@@ -443,7 +433,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withCosts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithCosts (global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> p0)
 			{
-				const string __id = "withCosts.(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withCosts_Ljava_util_List_ == IntPtr.Zero)
 						id_withCosts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "withCosts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -459,7 +448,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 						__args [0] = new JValue (native_p0);
 						// Returns a builder for chaining, so the next With call should be made on
 						// the returned value.
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withCosts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withCosts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -472,7 +461,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withCustomInfo", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithCustomInfo (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p0)
 			{
-				const string __id = "withCustomInfo.(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withCustomInfo_Ljava_util_Map_ == IntPtr.Zero)
 						id_withCustomInfo_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "withCustomInfo", "(Ljava/util/Map;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -482,7 +470,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					try {
 						JValue* __args = stackalloc JValue [1];
 						__args [0] = new JValue (native_p0);
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withCustomInfo_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withCustomInfo_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -495,7 +483,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withImpressionDate", "(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithImpressionDate (global::Java.Util.Date p0)
 			{
-				const string __id = "withImpressionDate.(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withImpressionDate_Ljava_util_Date_ == IntPtr.Zero)
 						id_withImpressionDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "withImpressionDate", "(Ljava/util/Date;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -503,7 +490,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// p0 is already a Java object, so its existing handle is passed and no local
 					// reference is created or deleted.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withImpressionDate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withImpressionDate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -513,7 +500,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withOfferDuration", "(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithOfferDuration (long p0)
 			{
-				const string __id = "withOfferDuration.(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withOfferDuration_J == IntPtr.Zero)
 						id_withOfferDuration_J = JNIEnv.GetMethodID (class_ref, "withOfferDuration", "(J)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -521,7 +507,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// The long is passed by value. The "J" in the signature must match the long
 					// parameter.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withOfferDuration_J, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withOfferDuration_J, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -531,7 +517,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withPayouts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithPayouts (global::System.Collections.Generic.IList<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.Item> p0)
 			{
-				const string __id = "withPayouts.(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withPayouts_Ljava_util_List_ == IntPtr.Zero)
 						id_withPayouts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "withPayouts", "(Ljava/util/List;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -540,7 +525,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					try {
 						JValue* __args = stackalloc JValue [1];
 						__args [0] = new JValue (native_p0);
-						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withPayouts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withPayouts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_p0);
 					}
@@ -553,7 +538,6 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 			[Register ("withPremiumProduct", "(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;", "")]
 			public unsafe global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder WithPremiumProduct (global::Com.Unity3d.Services.Purchasing.Core.Product p0)
 			{
-				const string __id = "withPremiumProduct.(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;";
 				try {
 					if (id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_ == IntPtr.Zero)
 						id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_ = JNIEnv.GetMethodID (class_ref, "withPremiumProduct", "(Lcom/unity3d/services/purchasing/core/Product;)Lcom/unity3d/services/monetization/placementcontent/purchasing/PromoMetadata$Builder;");
@@ -561,7 +545,7 @@ namespace Com.Unity3d.Services.Monetization.Placementcontent.Purchasing {
 					// Like WithImpressionDate, this passes the Java object's existing handle, with
 					// no local reference to delete.
 					__args [0] = new JValue (p0);
-					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Unity3d.Services.Monetization.Placementcontent.Purchasing.PromoMetadata.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withPremiumProduct_Lcom_unity3d_services_purchasing_core_Product_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
