@@ -87,8 +87,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 				// The object is typed as the abstract MoatAnalytics; when no managed subclass is
 				// registered for the concrete Java class, the runtime can supply
 				// MoatAnalyticsInvoker to wrap it.
-				global::Com.Moat.Analytics.Mobile.Oblerex.MoatAnalytics __ret = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.MoatAnalytics> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.MoatAnalytics> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -76,8 +76,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 			// nothing needs releasing afterwards.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker> (JNIEnv.CallObjectMethod (Handle, id_createWebAdTracker_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker> (JNIEnv.CallObjectMethod (Handle, id_createWebAdTracker_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_createWebAdTracker_Landroid_webkit_WebView_;
@@ -89,8 +88,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 				id_createWebAdTracker_Landroid_webkit_WebView_ = JNIEnv.GetMethodID (class_ref, "createWebAdTracker", "(Landroid/webkit/WebView;)Lcom/moat/analytics/mobile/oblerex/WebAdTracker;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker> (JNIEnv.CallObjectMethod (Handle, id_createWebAdTracker_Landroid_webkit_WebView_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker> (JNIEnv.CallObjectMethod (Handle, id_createWebAdTracker_Landroid_webkit_WebView_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		protected override global::System.Type ThresholdType {

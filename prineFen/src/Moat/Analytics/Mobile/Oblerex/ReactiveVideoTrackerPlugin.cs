@@ -62,8 +62,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 		static IntPtr n_C (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Moat.Analytics.Mobile.Oblerex.ReactiveVideoTrackerPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.ReactiveVideoTrackerPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.C ());
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.C ());
 		}
 #pragma warning restore 0169
 
@@ -97,8 +96,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 		static IntPtr n_D (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Moat.Analytics.Mobile.Oblerex.ReactiveVideoTrackerPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.ReactiveVideoTrackerPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.D ());
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.D ());
 		}
 #pragma warning restore 0169
 
