@@ -271,7 +271,7 @@ namespace AdMob
         public static void LoadAd()
         {
             ZentezaLoadAdCallBack advungleLoadInit = new ZentezaLoadAdCallBack();
-            advungleLoadInit.AdLoaced += (s) =>
+            advungleLoadInit.AdLoaded += (s) =>
               {
                
               };
@@ -319,12 +319,12 @@ namespace AdMob
         public delegate void AdLoadedEvent(string s);
         public delegate void LoadErrorEvent(string s, Java.Lang.Throwable t);
         public event LoadErrorEvent LoadError;
-        public event AdLoadedEvent AdLoaced;
+        public event AdLoadedEvent AdLoaded;
 
         public void OnAdLoad(string p0)
         {
-            if (AdLoaced != null)
-                AdLoaced(p0);
+            if (AdLoaded != null)
+                AdLoaded(p0);
         }
 
         public void OnError(string p0, Throwable p1)

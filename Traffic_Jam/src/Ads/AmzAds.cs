@@ -21,7 +21,7 @@ namespace Ads
         public static void Initialize(Context con)
         {
             AppContext = con;
-            LoadInterstitialAdd(con);
+            LoadInterstitialAd(con);
         }
       
         /// <summary>
@@ -29,7 +29,7 @@ namespace Ads
           /// --------------------------------------------------
           /// </summary>
 
-        static void LoadInterstitialAdd(Context con)
+        static void LoadInterstitialAd(Context con)
         {
             // The previous interstitial is replaced; has_interstitial stays as it was until the
             // new load reports back.
@@ -42,7 +42,7 @@ namespace Ads
             AmzInterstitialListener.AmzAdExpanded += () =>
              {
              };
-            AmzInterstitialListener.AmzAdCollasped += () =>
+            AmzInterstitialListener.AmzAdCollapsed += () =>
             {
             };
             AmzInterstitialListener.AmzAdDismissed += () =>
@@ -96,13 +96,13 @@ namespace Ads
         public event AdLoadedEvent AmzAdLoaded;
         public event AdFailedTodLoadEvent AmzAdFailedToLoad;
         public event AdExpandedEvent AmzAdExpanded;
-        public event AdCollapsedEvent AmzAdCollasped;
+        public event AdCollapsedEvent AmzAdCollapsed;
         public event AdDismissedEvent AmzAdDismissed;
         
         public void OnAdCollapsed(IAd p0)
         {
-            if (AmzAdCollasped != null)
-                AmzAdCollasped();
+            if (AmzAdCollapsed != null)
+                AmzAdCollapsed();
         }
 
         public void OnAdDismissed(IAd p0)

@@ -91,8 +91,8 @@ namespace Traffic_Jam
         public static InterstitialAd InterstitialAd;
         public static string bannerAdID = "YOUR_ADMOB_BANNER_UNIT_ID";
         public static AdView ad;
-        static bool interStitalAdvertLoaded = false;
-        static bool ninterStitalAdvertLoaded = false;
+        static bool interstitialAdvertLoaded = false;
+        static bool nInterstitialAdvertLoaded = false;
         static Context mcontext;
         public static NativeExpressAdView nAd;
         static bool rewardAdError = false;
@@ -108,7 +108,7 @@ namespace Traffic_Jam
         static IRewardedVideoAd rewardVid;
         static readonly Random random = new Random();
         #endregion
-        public static bool InterStitalAdvertLoaded { get { return interStitalAdvertLoaded; } set { interStitalAdvertLoaded = value; } }
+        public static bool InterstitialAdvertLoaded { get { return interstitialAdvertLoaded; } set { interstitialAdvertLoaded = value; } }
 
         public static InterstitialAd RequestInterstitialAd(Context con)
         {
@@ -124,7 +124,7 @@ namespace Traffic_Jam
             adlistener.AdLoaded += () =>
             {
                 hasAdError = false;
-                interStitalAdvertLoaded = true;
+                interstitialAdvertLoaded = true;
 
             };
             adlistener.AdOpened += () =>
@@ -135,7 +135,7 @@ namespace Traffic_Jam
                 // After closing, the ad is no longer loaded: it is disposed and a new one built and
                 // loaded, since each InterstitialAd here is used once; the application context is
                 // used so the activity is not held.
-                interStitalAdvertLoaded = false;
+                interstitialAdvertLoaded = false;
                 InterstitialAd.Dispose(); CreateInterstitialAd(Activity1.SharedActivity.ApplicationContext);
             };
 
@@ -144,7 +144,7 @@ namespace Traffic_Jam
                 hasAdError = true;
                 // Uses the property setter, which writes the same field as the AdLoaded handler
                 // above.
-                InterStitalAdvertLoaded = false;
+                InterstitialAdvertLoaded = false;
             };
             adlistener.AdLeftApplication += () =>
             {
@@ -242,7 +242,7 @@ namespace Traffic_Jam
         {
             // When nothing is loaded the fallback is tried, and a new load starts only if the last
             // one failed; otherwise the current load is left to finish.
-            if (InterStitalAdvertLoaded)
+            if (InterstitialAdvertLoaded)
                 InterstitialAd.Show();
             else
             {
@@ -417,7 +417,7 @@ namespace Traffic_Jam
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            var test = AdWrapper.InterStitalAdvertLoaded;
+            var test = AdWrapper.InterstitialAdvertLoaded;
             FinalAd = AdWrapper.RequestInterstitialAd(this);
             AdMobListenter adlistener = new AdMobListenter();
             adlistener.AdLoaded += () =>

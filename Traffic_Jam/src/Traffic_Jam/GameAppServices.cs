@@ -78,11 +78,11 @@ namespace Traffic_Jam
 
         public static void ShowIAD()
         {
-            ShowAndroidInterstialAd();
+            ShowAndroidInterstitialAd();
         }
 
 
-        static void ShowAndroidInterstialAd()
+        static void ShowAndroidInterstitialAd()
         {
             AdWrapper.DisplayInterstitialAdvert();
         }

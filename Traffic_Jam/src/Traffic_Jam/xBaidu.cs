@@ -89,7 +89,7 @@ namespace Traffic_Jam
         {
             interstitial = new InterstitialAd(Activity1.SharedActivity.ApplicationContext, Interstitial_PID, InterstitialAd.Type.Screen);
             DuInterstitialListener listener = new DuInterstitialListener();
-            listener.AdReceiveded += () =>
+            listener.AdReceived += () =>
             {
                 has_interstitial = true;
             };
@@ -218,7 +218,7 @@ namespace Traffic_Jam
     public class DuInterstitialListener : AbsInterstitialListener
     {
         public delegate void AdReceivedEvent();
-        public event AdReceivedEvent AdReceiveded;
+        public event AdReceivedEvent AdReceived;
 
         public delegate void AdFailedEvent();
         public event AdFailedEvent AdFailed;
@@ -238,8 +238,8 @@ namespace Traffic_Jam
 
         public override void OnAdReceive()
         {
-            if (AdReceiveded != null)
-                AdReceiveded();
+            if (AdReceived != null)
+                AdReceived();
         }
 
         public override void OnAdClicked()

@@ -32,7 +32,7 @@ public class AdsTests : IDisposable
 
 	public void Dispose ()
 	{
-		foreach (var (type, field) in new[] { (typeof (AdWrapper), "interStitalAdvertLoaded"), (typeof (AdWrapper), "hasAdError"),
+		foreach (var (type, field) in new[] { (typeof (AdWrapper), "interstitialAdvertLoaded"), (typeof (AdWrapper), "hasAdError"),
 				(typeof (AdWrapper), "rewardVidbegan"), (typeof (AdWrapper), "rewardAdError"), (typeof (AdWrapper), "RewardVidCompleted"), (typeof (XUnityWrapper), "isInterstitialReady"),
 				(typeof (XUnityWrapper), "hasInterstitialError"), (typeof (prineFenWrapper), "hasInitError"), (typeof (xBaidu), "has_interstitial"),
 				(typeof (xBaidu), "has_vid") })
@@ -59,7 +59,7 @@ public class AdsTests : IDisposable
 		typeof (XUnityWrapper).GetField ("isInterstitialReady", Static).SetValue (null, true);
 		AdWrapper.CreateInterstitialAd (Activity1.SharedActivity);
 		var first = AdWrapper.InterstitialAd;
-		Assert.True (AdWrapper.InterStitalAdvertLoaded);
+		Assert.True (AdWrapper.InterstitialAdvertLoaded);
 		Assert.True (Called ("RenratecExtrasBundleBuilder.setFramework", Com.Renratec.Sdk.Renratec.CBFramework.CBFrameworkOther, "1.2.3"));
 
 		string output = Play.Printed (() => {
@@ -72,7 +72,7 @@ public class AdsTests : IDisposable
 		foreach (var network in new[] { "UnityAds.show", "Renratec.hasInterstitial", "Zenteza.canPlayAd", "duapps/ad/InterstitialAd.show" })
 			Assert.Contains (JNIEnv.Calls, c => (c.ClassName + "." + c.Method).EndsWith (network));
 		Assert.NotSame (first, AdWrapper.InterstitialAd);
-		Assert.True (AdWrapper.InterStitalAdvertLoaded);
+		Assert.True (AdWrapper.InterstitialAdvertLoaded);
 		Assert.Equal ("banner loaded: " + AdWrapper.bannerAdID + Environment.NewLine, banner);
 	}
 
@@ -102,13 +102,13 @@ public class AdsTests : IDisposable
 		AdWrapper.CreateInterstitialAd (Activity1.SharedActivity);
 		var failed = AdWrapper.InterstitialAd;
 		failed.AdListener.OnAdFailedToLoad (3);
-		Assert.False (AdWrapper.InterStitalAdvertLoaded);
+		Assert.False (AdWrapper.InterstitialAdvertLoaded);
 
 		string output = Play.Printed (() => Run (typeof (AdWrapper), "DisplayGoogleAD"));
 
 		Assert.Equal ("", output);
 		Assert.NotSame (failed, AdWrapper.InterstitialAd);
-		Assert.True (AdWrapper.InterStitalAdvertLoaded);
+		Assert.True (AdWrapper.InterstitialAdvertLoaded);
 	}
 
 	// G12: a video left before its reward counts as skipped; a video watched to the reward does not; a failed load is an error

@@ -157,7 +157,7 @@ public class GameRunTests
 		Assert.Same (Play.Activity, GameAppServices.AndroidActivity);
 		Assert.True (GooglePlayHelper.SharedInstance.PlayApiClient.IsConnected);
 		Assert.Contains ("Products Owned ( 0 )", Play.Output);
-		Assert.True (AdWrapper.InterStitalAdvertLoaded);
+		Assert.True (AdWrapper.InterstitialAdvertLoaded);
 		Assert.Equal (480, CCDirector.SharedDirector.WinSize.Height);
 		Assert.Equal ("Score:0", Play.Label (screen, "Score:"));
 		Assert.Equal ("HiScore:" + Play.Saved ("HighScoreForLevel"), Play.Label (screen, "HiScore:"));
