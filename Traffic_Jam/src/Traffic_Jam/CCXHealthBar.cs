@@ -14,9 +14,9 @@ namespace Traffic_Jam
         /// </summary>
         float initialLevel = 100.0f;
 
-        public CCXHealthBar(string healtbarImg, HealtBarOrientation Or)
+        public CCXHealthBar(string healthBarImg, HealtBarOrientation Or)
         {
-            timer = new CCProgressTimer(healtbarImg);
+            timer = new CCProgressTimer(healthBarImg);
             timer.Type = CCProgressTimerType.Bar;
             timer.Percentage = 100.0f;
 

@@ -19,7 +19,7 @@ namespace Traffic_Jam
             SwipeTime = 600;
             TapThreshold = 5;
             TapTime = 250;
-            LongTapTreshold = 10;
+            LongTapThreshold = 10;
             LongTapTime = 600;
             DoubleTapTime = 250;
             NumberOfTaps = 0;
@@ -119,7 +119,7 @@ namespace Traffic_Jam
         private float TapTime;
 
         // Threshold to determine if there was a long tap in the X or Y direction in percent
-        private float LongTapTreshold;
+        private float LongTapThreshold;
 
         // Time in Milliseconds in which the finger should be stay on the screen
         private float LongTapTime;

@@ -46,7 +46,7 @@ namespace Traffic_Jam
         private CCPoint touchStartPoint;
         private float duration;
         private int carCnt;
-        private float elaspsedTime;
+        private float elapsedTime;
         private float dtCnt;
         private CCParticleFire fire_emitter;
         private CCParticleSystemQuad exploding_ring;
@@ -59,7 +59,7 @@ namespace Traffic_Jam
         private bool GameOver;
         private bool GameStarted;
         private bool GameAttempted;
-        private CCSprite leadboarsprite;
+        private CCSprite leaderboardSprite;
         private Vector2 otherGameTitlePos;
         private CCSprite AppStoreImg;
         public string PromoUrl;
@@ -167,8 +167,8 @@ namespace Traffic_Jam
             // guarded by the same check.
             if (CConstants.IsGooglePlayDevice)
             {
-                leadboarsprite = new CCSprite("leader");
-                leadboarsprite.Position = new CCPoint(screensize.Width - 100, screensize.Height / 4.5f);
+                leaderboardSprite = new CCSprite("leader");
+                leaderboardSprite.Position = new CCPoint(screensize.Width - 100, screensize.Height / 4.5f);
             }
 
             if (GameData.SharedData.FirstRunEver)
@@ -203,7 +203,7 @@ namespace Traffic_Jam
             highScore = GameData.SharedData.HighScoreForLevel;
             carCnt = requiredNumVehicles;
             dtCnt = 0;
-            elaspsedTime = 0;
+            elapsedTime = 0;
         }
 
         void GotoStore(CCMenuItem obj)
@@ -215,7 +215,7 @@ namespace Traffic_Jam
             if (CConstants.IsGooglePlayDevice)
             {
 
-                this.AddChild(leadboarsprite);
+                this.AddChild(leaderboardSprite);
             }
 
 
@@ -281,7 +281,7 @@ namespace Traffic_Jam
         {
             if (CConstants.IsGooglePlayDevice)
             {
-                RemoveChild(leadboarsprite);
+                RemoveChild(leaderboardSprite);
             }
             RemoveChild(instructions);
             RemoveChild(playButton);
@@ -429,7 +429,7 @@ namespace Traffic_Jam
                 // leaving scores 2 points.
                 if (vehicles[i].Position.Y > screensize.Height + 100 || vehicles[i].Position.Y < -100 || vehicles[i].Position.X > screensize.Width + 100 || vehicles[i].Position.X < -100)
                 {
-                    UpdateCartoRemove(vehicles[i]);
+                    UpdateCarToRemove(vehicles[i]);
                 }
             }
             // Removal is deferred to this point so that the vehicles list is not changed while the
@@ -447,13 +447,13 @@ namespace Traffic_Jam
 
             // Counts milliseconds. The limit is drawn again every frame between 12000 and 25000,
             // so the allowed vehicle count goes up by one roughly every 12 to 25 seconds.
-            elaspsedTime = elaspsedTime + dt * 1000;
+            elapsedTime = elapsedTime + dt * 1000;
             Random ran = new Random();
             int seedTime = ran.Next(12000, 25000);
-            if (elaspsedTime > seedTime)
+            if (elapsedTime > seedTime)
             {
                 requiredNumVehicles++;
-                elaspsedTime = 0;
+                elapsedTime = 0;
             }
             //Update Labels
             UpdateCarCntLabel();
@@ -483,7 +483,7 @@ namespace Traffic_Jam
 
         }
 
-        private void UpdateCartoRemove(Vehicle vehicle)
+        private void UpdateCarToRemove(Vehicle vehicle)
         {
             vehiclesToRemove.Add(vehicle);
             score = score + 2;
@@ -606,7 +606,7 @@ namespace Traffic_Jam
         }
 
         
-        void DisplayGooglePlayerLeaderBoard()
+        void DisplayGooglePlayLeaderBoard()
         {
             LeaderBoardManager.SharedLeaderBoardManager.ShowLeaderBoardByEnumStringValue("TopCop");
         }
@@ -647,9 +647,9 @@ namespace Traffic_Jam
 
                 if (CConstants.IsGooglePlayDevice)
                 {
-                    if (leadboarsprite.BoundingBox.ContainsPoint(pos))
+                    if (leaderboardSprite.BoundingBox.ContainsPoint(pos))
                     {
-                        DisplayGooglePlayerLeaderBoard();
+                        DisplayGooglePlayLeaderBoard();
                     }
                 }
 

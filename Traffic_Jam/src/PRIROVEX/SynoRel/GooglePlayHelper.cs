@@ -39,10 +39,10 @@ namespace PRIROVEX.SynoRel
 
         Activity activity;
 
-        List<IAchievement> achievments = new List<IAchievement>();
+        List<IAchievement> achievements = new List<IAchievement>();
         public List<IAchievement> Achievements
         {
-            get { return achievments; }
+            get { return achievements; }
         }
 
         Dictionary<string, List<ILeaderboardScore>> scores = new Dictionary<string, List<ILeaderboardScore>>();
@@ -71,7 +71,7 @@ namespace PRIROVEX.SynoRel
 
         public static Traffic_Jam.Activity1 SharedActivity;
 
-        AchievementsCallback achievmentsCallback;
+        AchievementsCallback achievementsCallback;
         LeaderBoardsCallback leaderboardsCallback;
 
         const int REQUEST_LEADERBOARD = 9002;
@@ -94,7 +94,7 @@ namespace PRIROVEX.SynoRel
             SharedActivity = (Traffic_Jam.Activity1)this.activity;
 
             GravityForPopups = GravityFlags.Bottom | GravityFlags.CenterHorizontal;
-            achievmentsCallback = new AchievementsCallback(this);
+            achievementsCallback = new AchievementsCallback(this);
             leaderboardsCallback = new LeaderBoardsCallback(this);
 
             instance = this;
@@ -292,7 +292,7 @@ namespace PRIROVEX.SynoRel
 
         public void LoadAchievements()
         {
-            GamesClass.Achievements.Load(PlayApiClient, false).SetResultCallback(achievmentsCallback);
+            GamesClass.Achievements.Load(PlayApiClient, false).SetResultCallback(achievementsCallback);
         }
 
         public void LoadTopScores(string leaderboardCode)
@@ -445,13 +445,13 @@ namespace PRIROVEX.SynoRel
                 {
                     // The list is cleared before refilling, so it always mirrors the last
                     // successful load and never holds duplicates.
-                    helper.achievments.Clear();
+                    helper.achievements.Clear();
 
                     for (int i = 0, size = loadAchievementsResult.Achievements.Count; i < size; i++)
                     {
                         IAchievement achievement = loadAchievementsResult.Achievements.Get(i) as IAchievement;
 
-                        helper.achievments.Add(achievement);
+                        helper.achievements.Add(achievement);
                     }
                 }
             }
@@ -474,19 +474,19 @@ namespace PRIROVEX.SynoRel
 
                 if (loadLeaderBoards != null)
                 {
-                    var leaderbordID = loadLeaderBoards.Leaderboard.LeaderboardId;
+                    var leaderboardID = loadLeaderBoards.Leaderboard.LeaderboardId;
                     // One list per leaderboard ID, created on first result and replaced on each
                     // later load.
-                    if (!helper.scores.ContainsKey(leaderbordID))
-                        helper.scores.Add(leaderbordID, new List<ILeaderboardScore>());
-                    helper.scores[leaderbordID].Clear();
+                    if (!helper.scores.ContainsKey(leaderboardID))
+                        helper.scores.Add(leaderboardID, new List<ILeaderboardScore>());
+                    helper.scores[leaderboardID].Clear();
 
                     for (int i = 0, size = loadLeaderBoards.Scores.Count; i < size; i++)
                     {
 
                         ILeaderboardScore score = loadLeaderBoards.Scores.Get(i) as ILeaderboardScore;
 
-                        helper.scores[leaderbordID].Add(score);
+                        helper.scores[leaderboardID].Add(score);
                     }
                 }
             }

@@ -25,7 +25,7 @@ namespace PRIROVEX.SynoRel
         {
             public string leaderBoardName;
             private string mleaderBoardCode;
-            private long leadBoardScore;
+            private long mleaderBoardScore;
 
             public String LeaderBoardCode
             {
@@ -35,8 +35,8 @@ namespace PRIROVEX.SynoRel
 
             public long leaderBoardScore
             {
-                get { return leadBoardScore; }
-                set { leadBoardScore = value; }
+                get { return mleaderBoardScore; }
+                set { mleaderBoardScore = value; }
             }
 
             public PlayLeaderBoard(string pleaderBoardCode, string pleaderBoardName)
