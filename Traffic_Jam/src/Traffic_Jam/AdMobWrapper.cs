@@ -113,8 +113,7 @@ namespace Traffic_Jam
         public static InterstitialAd RequestInterstitialAd(Context con)
         {
             
-            var iAdvert = new InterstitialAd(con) { AdUnitId = iAD };
-            return iAdvert;
+            return new InterstitialAd(con) { AdUnitId = iAD };
         }
         public static void CreateInterstitialAd(Context con)
         {
@@ -157,21 +156,16 @@ namespace Traffic_Jam
         {
             // The whole chain draws from one generator. Next(4) yields 0 to 3, so roughly one call
             // in four shows an ad.
-            Random rnd = random;
-
-            int temp = rnd.Next(4);
-            if (temp == 1)
+            if (random.Next(4) == 1)
             {
                 showOthers();
             }
         }
 
         static void showOthers(){
-            Random rnd = random;
             // Next(3) yields 0, 1 or 2, so Google gets about two of every three shown ads and the
             // other networks one.
-            int temp = rnd.Next(3);
-            if (temp > 0)
+            if (random.Next(3) > 0)
                 DisplayGoogleAD();
             else
                 Display2ndTierAds();
@@ -180,9 +174,7 @@ namespace Traffic_Jam
 
         static void Display2ndTierAds()
         {
-            Random rnd = random;
-            int temp = rnd.Next(2);
-            switch (temp)
+            switch (random.Next(2))
             {
                 case 0:
                     if (XUnityWrapper.hasInterstitial())
@@ -210,9 +202,7 @@ namespace Traffic_Jam
 
         static void DisplayThirdTierAds()
         {
-            Random rnd = random;
-            int temp = rnd.Next(2);
-            switch (temp)
+            switch (random.Next(2))
             {
                 case 0:
                     // When Zenteza has an init error this pass only calls Init again and shows no
@@ -297,12 +287,10 @@ namespace Traffic_Jam
        
         public static AdRequest.Builder GetAdRequest()
         {
-            AdRequest.Builder request = new AdRequest.Builder();
-            return request;
+            return new AdRequest.Builder();
         }
-        public static AdRequest.Builder AddCbMediation(AdRequest.Builder p)
+        public static AdRequest.Builder AddCbMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             Com.Google.Ads.Mediation.Renratec.RenratecAdapter.RenratecExtrasBundleBuilder Cbbuilder = new RenratecAdapter.RenratecExtrasBundleBuilder();
             // Tells the Renratec adapter which framework and version string to report.
             Cbbuilder.SetFramework(Renratec.CBFramework.CBFrameworkOther, "1.2.3");
@@ -310,16 +298,14 @@ namespace Traffic_Jam
             builder.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Renratec.RenratecAdapter)), extras);
            return builder;
         }
-        public static AdRequest.Builder AddFbMediation(AdRequest.Builder p)
+        public static AdRequest.Builder AddFbMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builderFb = p;
             Com.Google.Ads.Mediation.Facebook.FacebookAdapter.FacebookExtrasBundleBuilder FbBuilder = new FacebookAdapter.FacebookExtrasBundleBuilder();
-            builderFb.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Facebook.FacebookAdapter)), FbBuilder.Build());
-            return builderFb;
+            builder.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Facebook.FacebookAdapter)), FbBuilder.Build());
+            return builder;
         }
-        public static AdRequest.Builder addZentezaMediation(AdRequest.Builder p)
+        public static AdRequest.Builder addZentezaMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             // Zenteza extras list the placements the adapter may use; here only the interstitial
             // placement.
             Bundle zentezaExtras = new ZentezaExtrasBuilder(new string[] { prineFenWrapper.InterStitial_Id }).Build();
@@ -329,9 +315,8 @@ namespace Traffic_Jam
         /// <summary>
         /// Adds test devices to a request; nothing in this file calls it.
         /// </summary>
-        public static AdRequest.Builder SetEnableTest(AdRequest.Builder p)
+        public static AdRequest.Builder SetEnableTest(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             builder.AddTestDevice("TEST_DEVICE_ID_1");
             builder.AddTestDevice("TEST_DEVICE_ID_2");
             builder.AddTestDevice("TEST_DEVICE_ID_3");
@@ -417,7 +402,6 @@ namespace Traffic_Jam
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            var test = AdWrapper.InterstitialAdvertLoaded;
             FinalAd = AdWrapper.RequestInterstitialAd(this);
             AdMobListenter adlistener = new AdMobListenter();
             adlistener.AdLoaded += () =>

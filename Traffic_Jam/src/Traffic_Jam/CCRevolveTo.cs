@@ -60,7 +60,7 @@ namespace Traffic_Jam
                 {
                     return null;
                 }
-                base.Copy(ret as ICCCopyable);
+                base.Copy(ret);
 
                 ret.InitWithDuration(m_fDuration, Angle, revolvePoint);
                 return ret;

@@ -52,8 +52,7 @@ namespace Traffic_Jam
 		    if (newY < this.ContentSize.Height/2) {
 			    newY = this.ContentSize.Height/2;
 		    }
-            CCPoint pt = new CCPoint(newX, newY);
-            this.Position = pt;
+            this.Position = new CCPoint(newX, newY);
 		
 	    }
 	    public void Moved(CCPoint touchlocation){

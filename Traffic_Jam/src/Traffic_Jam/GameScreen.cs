@@ -184,7 +184,6 @@ namespace Traffic_Jam
             vehiclesToRemove = new List<Traffic_Jam.Vehicle>();
             vehicles = new List<Traffic_Jam.Vehicle>();
             vehiclesInSwipe = new List<Traffic_Jam.Vehicle>();
-            this.initialPos = new CCPoint();
             this.initialPos = this.Position;
 
             pregame();
@@ -473,7 +472,7 @@ namespace Traffic_Jam
                     {
                         // addVehicle returns null when the spot is blocked. The timer is reset
                         // anyway, so a blocked lane waits again before retrying.
-                        Traffic_Jam.Vehicle car = addVehicle(i, l);
+                        addVehicle(i, l);
                         timeSinceLastVehicle[n] = 0;
                         break;
                     }

@@ -76,8 +76,7 @@ namespace Traffic_Jam
 
             // Joins the sections into one JSON object with native, list, offerwall and video keys;
             // list and offerwall each hold one empty entry.
-            string JsonString = "{" + Native_or_banner + "," + Listing + "," + OfferWall + "," + VideoString + "}";
-            return JsonString;
+            return "{" + Native_or_banner + "," + Listing + "," + OfferWall + "," + VideoString + "}";
         }
 
 
