@@ -91,8 +91,8 @@ namespace Traffic_Jam
         public static InterstitialAd InterstitialAd;
         public static string bannerAdID = "YOUR_ADMOB_BANNER_UNIT_ID";
         public static AdView ad;
-        static bool interStitalAdvertLoaded = false;
-        static bool ninterStitalAdvertLoaded = false;
+        static bool interstitialAdvertLoaded = false;
+        static bool nInterstitialAdvertLoaded = false;
         static Context mcontext;
         public static NativeExpressAdView nAd;
         static bool rewardAdError = false;
@@ -108,13 +108,12 @@ namespace Traffic_Jam
         static IRewardedVideoAd rewardVid;
         static readonly Random random = new Random();
         #endregion
-        public static bool InterStitalAdvertLoaded { get { return interStitalAdvertLoaded; } set { interStitalAdvertLoaded = value; } }
+        public static bool InterstitialAdvertLoaded { get { return interstitialAdvertLoaded; } set { interstitialAdvertLoaded = value; } }
 
         public static InterstitialAd RequestInterstitialAd(Context con)
         {
             
-            var iAdvert = new InterstitialAd(con) { AdUnitId = iAD };
-            return iAdvert;
+            return new InterstitialAd(con) { AdUnitId = iAD };
         }
         public static void CreateInterstitialAd(Context con)
         {
@@ -124,7 +123,7 @@ namespace Traffic_Jam
             adlistener.AdLoaded += () =>
             {
                 hasAdError = false;
-                interStitalAdvertLoaded = true;
+                interstitialAdvertLoaded = true;
 
             };
             adlistener.AdOpened += () =>
@@ -135,7 +134,7 @@ namespace Traffic_Jam
                 // After closing, the ad is no longer loaded: it is disposed and a new one built and
                 // loaded, since each InterstitialAd here is used once; the application context is
                 // used so the activity is not held.
-                interStitalAdvertLoaded = false;
+                interstitialAdvertLoaded = false;
                 InterstitialAd.Dispose(); CreateInterstitialAd(Activity1.SharedActivity.ApplicationContext);
             };
 
@@ -144,7 +143,7 @@ namespace Traffic_Jam
                 hasAdError = true;
                 // Uses the property setter, which writes the same field as the AdLoaded handler
                 // above.
-                InterStitalAdvertLoaded = false;
+                InterstitialAdvertLoaded = false;
             };
             adlistener.AdLeftApplication += () =>
             {
@@ -157,21 +156,16 @@ namespace Traffic_Jam
         {
             // The whole chain draws from one generator. Next(4) yields 0 to 3, so roughly one call
             // in four shows an ad.
-            Random rnd = random;
-
-            int temp = rnd.Next(4);
-            if (temp == 1)
+            if (random.Next(4) == 1)
             {
                 showOthers();
             }
         }
 
         static void showOthers(){
-            Random rnd = random;
             // Next(3) yields 0, 1 or 2, so Google gets about two of every three shown ads and the
             // other networks one.
-            int temp = rnd.Next(3);
-            if (temp > 0)
+            if (random.Next(3) > 0)
                 DisplayGoogleAD();
             else
                 Display2ndTierAds();
@@ -180,9 +174,7 @@ namespace Traffic_Jam
 
         static void Display2ndTierAds()
         {
-            Random rnd = random;
-            int temp = rnd.Next(2);
-            switch (temp)
+            switch (random.Next(2))
             {
                 case 0:
                     if (XUnityWrapper.hasInterstitial())
@@ -210,9 +202,7 @@ namespace Traffic_Jam
 
         static void DisplayThirdTierAds()
         {
-            Random rnd = random;
-            int temp = rnd.Next(2);
-            switch (temp)
+            switch (random.Next(2))
             {
                 case 0:
                     // When Zenteza has an init error this pass only calls Init again and shows no
@@ -242,7 +232,7 @@ namespace Traffic_Jam
         {
             // When nothing is loaded the fallback is tried, and a new load starts only if the last
             // one failed; otherwise the current load is left to finish.
-            if (InterStitalAdvertLoaded)
+            if (InterstitialAdvertLoaded)
                 InterstitialAd.Show();
             else
             {
@@ -297,12 +287,10 @@ namespace Traffic_Jam
        
         public static AdRequest.Builder GetAdRequest()
         {
-            AdRequest.Builder request = new AdRequest.Builder();
-            return request;
+            return new AdRequest.Builder();
         }
-        public static AdRequest.Builder AddCbMediation(AdRequest.Builder p)
+        public static AdRequest.Builder AddCbMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             Com.Google.Ads.Mediation.Renratec.RenratecAdapter.RenratecExtrasBundleBuilder Cbbuilder = new RenratecAdapter.RenratecExtrasBundleBuilder();
             // Tells the Renratec adapter which framework and version string to report.
             Cbbuilder.SetFramework(Renratec.CBFramework.CBFrameworkOther, "1.2.3");
@@ -310,16 +298,14 @@ namespace Traffic_Jam
             builder.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Renratec.RenratecAdapter)), extras);
            return builder;
         }
-        public static AdRequest.Builder AddFbMediation(AdRequest.Builder p)
+        public static AdRequest.Builder AddFbMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builderFb = p;
             Com.Google.Ads.Mediation.Facebook.FacebookAdapter.FacebookExtrasBundleBuilder FbBuilder = new FacebookAdapter.FacebookExtrasBundleBuilder();
-            builderFb.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Facebook.FacebookAdapter)), FbBuilder.Build());
-            return builderFb;
+            builder.AddNetworkExtrasBundle(Java.Lang.Class.FromType(typeof(Com.Google.Ads.Mediation.Facebook.FacebookAdapter)), FbBuilder.Build());
+            return builder;
         }
-        public static AdRequest.Builder addZentezaMediation(AdRequest.Builder p)
+        public static AdRequest.Builder addZentezaMediation(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             // Zenteza extras list the placements the adapter may use; here only the interstitial
             // placement.
             Bundle zentezaExtras = new ZentezaExtrasBuilder(new string[] { prineFenWrapper.InterStitial_Id }).Build();
@@ -329,9 +315,8 @@ namespace Traffic_Jam
         /// <summary>
         /// Adds test devices to a request; nothing in this file calls it.
         /// </summary>
-        public static AdRequest.Builder SetEnableTest(AdRequest.Builder p)
+        public static AdRequest.Builder SetEnableTest(AdRequest.Builder builder)
         {
-            AdRequest.Builder builder = p;
             builder.AddTestDevice("TEST_DEVICE_ID_1");
             builder.AddTestDevice("TEST_DEVICE_ID_2");
             builder.AddTestDevice("TEST_DEVICE_ID_3");
@@ -417,7 +402,6 @@ namespace Traffic_Jam
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            var test = AdWrapper.InterStitalAdvertLoaded;
             FinalAd = AdWrapper.RequestInterstitialAd(this);
             AdMobListenter adlistener = new AdMobListenter();
             adlistener.AdLoaded += () =>

@@ -76,8 +76,7 @@ namespace Traffic_Jam
 
             // Joins the sections into one JSON object with native, list, offerwall and video keys;
             // list and offerwall each hold one empty entry.
-            string JsonString = "{" + Native_or_banner + "," + Listing + "," + OfferWall + "," + VideoString + "}";
-            return JsonString;
+            return "{" + Native_or_banner + "," + Listing + "," + OfferWall + "," + VideoString + "}";
         }
 
 
@@ -89,7 +88,7 @@ namespace Traffic_Jam
         {
             interstitial = new InterstitialAd(Activity1.SharedActivity.ApplicationContext, Interstitial_PID, InterstitialAd.Type.Screen);
             DuInterstitialListener listener = new DuInterstitialListener();
-            listener.AdReceiveded += () =>
+            listener.AdReceived += () =>
             {
                 has_interstitial = true;
             };
@@ -218,7 +217,7 @@ namespace Traffic_Jam
     public class DuInterstitialListener : AbsInterstitialListener
     {
         public delegate void AdReceivedEvent();
-        public event AdReceivedEvent AdReceiveded;
+        public event AdReceivedEvent AdReceived;
 
         public delegate void AdFailedEvent();
         public event AdFailedEvent AdFailed;
@@ -238,8 +237,8 @@ namespace Traffic_Jam
 
         public override void OnAdReceive()
         {
-            if (AdReceiveded != null)
-                AdReceiveded();
+            if (AdReceived != null)
+                AdReceived();
         }
 
         public override void OnAdClicked()
