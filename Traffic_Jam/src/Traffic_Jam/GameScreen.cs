@@ -556,9 +556,6 @@ namespace Traffic_Jam
             int randomMove2 = ran.Next(0, 40);
 
 
-            this.Position = new CCPoint(randomMove, randomMove2);
-
-
             this.Position = new CCPoint(initialPos.X + randomMove, initialPos.Y + randomMove2);
 
             SET_SHAKE_DURATION--;
